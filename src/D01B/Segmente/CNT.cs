@@ -1,0 +1,33 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom.Interfaces;
+
+namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente;
+
+public class CNT : Segment, IReadableWritable
+{
+    public List<string> Abstimmangabe { get; private set; } = new List<string>();
+    
+    public CNT()
+    {
+        Init();
+    }
+    public CNT(string content)
+    {
+        Read(content);
+    }
+
+    public override void Init()
+    {
+    }
+
+    public void Read(string content)
+    {
+        Init();
+        EanTools.AssignValues(this, content);
+    }
+
+    public override string ToString()
+    {
+        return EanTools.ToString2(this);
+    }
+
+}

@@ -1,0 +1,34 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom.Interfaces;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+
+namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente;
+
+public class GIS : Segment, IReadableWritable
+{
+    public List<string> Verarbeitungsindikator { get; private set; } = new List<string>();
+
+    public GIS(string content)
+    {
+        Read(content);
+    }
+
+    public override void Init()
+    {
+    }
+
+    public void Read(string content)
+    {
+        Init();
+        EanTools.AssignValues(this, content);
+    }
+
+    public void Write()
+    {
+        Tools.Output(ToString());
+    }
+
+    public override string ToString()
+    {
+        return EanTools.ToString2(this);
+    }
+}

@@ -1,0 +1,29 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom;
+using Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Helpers;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+using System.Collections.Generic;
+
+namespace Datentypen.EANCOM.D93A.ORDERS.Segmentgruppen
+{
+	// Segmentgruppe 31
+	// ********************************************************************************
+	public class SG31 : Segmentgruppe
+	{
+		[Eancom(MaxOccurances = 5)]
+		public List<DTM> DatumUhrzeit { get; private set; } = [];
+
+		[Eancom(MaxOccurances = 10)]
+		public List<GIN> Alkohol { get; private set; } = [];
+
+		// ********************************************************************************
+		public PCI Paketidentifikation { get; set; }
+
+		public RFF Referenzangaben { get; set; }
+
+		public override string ToString()
+		{
+			return Tools.MemberwiseToString(this);
+		}
+	}
+}

@@ -1,0 +1,26 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom;
+using Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Helpers;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+using System.Collections.Generic;
+
+namespace Datentypen.EANCOM.D93A.ORDERS.Segmentgruppen
+{
+	// Segmentgruppe 32
+	// ********************************************************************************
+	public class SG32 : Segmentgruppe
+	{
+		[Eancom(MaxOccurances = 5)]
+		public List<DTM> DatumUhrzeit { get; private set; } = [];
+
+		// ********************************************************************************
+		public LOC Lokalisation { get; set; }
+
+		public QTY Mengenangaben { get; set; }
+
+		public override string ToString()
+		{
+			return Tools.MemberwiseToString(this);
+		}
+	}
+}

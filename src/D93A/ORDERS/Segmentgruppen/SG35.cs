@@ -1,0 +1,24 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom;
+using Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Helpers;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+using System.Collections.Generic;
+
+namespace Datentypen.EANCOM.D93A.ORDERS.Segmentgruppen
+{
+	// Segmentgruppe 35
+	// ********************************************************************************
+	public class SG35 : Segmentgruppe
+	{
+		[Eancom(MaxOccurances = 5)]
+		public List<DTM> DatumUhrzeit { get; private set; } = [];
+
+		// ********************************************************************************
+		public RFF Referenzangaben { get; set; }
+
+		public override string ToString()
+		{
+			return Tools.MemberwiseToString(this);
+		}
+	}
+}

@@ -1,0 +1,20 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom;
+using Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+
+namespace Datentypen.EANCOM.D93A.ORDERS.Segmentgruppen
+{
+	// Segmentgruppe 42
+	// ********************************************************************************
+	public class SG42 : Segmentgruppe
+	{
+		public RTE Ratedetails { get; set; }
+
+		public RNG Rangedetails { get; set; }
+
+		public override string ToString()
+		{
+			return Tools.MemberwiseToString(this);
+		}
+	}
+}

@@ -1,0 +1,28 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom;
+using Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Helpers;
+using System.Collections.Generic;
+
+namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen
+{
+	/// <summary>
+	/// Währungsangabe
+	/// </summary>
+	public class SG07 : Quatemex.GARMELIN.Models.EDI.Eancom.Segmentgruppe
+    {
+        public CUX Waehrungsangabe { get; set; }
+
+        [Eancom(MaxOccurances = 5)]
+        public List<DTM> DatumUhrzeit { get; private set; } = [];
+
+        public SG07()
+        {
+
+        }
+
+        public override string ToString()
+        {
+            return Tool.Tools.MemberwiseToString(this);
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom;
+using Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Helpers;
+using System.Collections.Generic;
+
+namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen
+{
+    /// <summary>
+    /// Ortsangabe
+    /// </summary>
+    public class SG10 : Quatemex.GARMELIN.Models.EDI.Eancom.Segmentgruppe
+    {
+        public LOC Ortsangabe { get; set; }
+        [Eancom(MaxOccurances = 5)]
+        public List<DTM> DatumUhrzeit { get; private set; } = [];
+
+        public override string ToString()
+        {
+            return Tool.Tools.MemberwiseToString(this);
+        }
+    }
+}

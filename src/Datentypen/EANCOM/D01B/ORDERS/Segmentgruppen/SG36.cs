@@ -1,0 +1,27 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom;
+using Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Helpers;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+
+namespace Datentypen.EANCOM.D01B.ORDERS.Segmentgruppen;
+
+public class SG36 : Segmentgruppe
+{
+	public PCI Paketidentifikation { get; set; }
+
+	public RFF Referenzangaben { get; set; }
+
+	[Eancom(MaxOccurances = 5)]
+	public List<DTM> DatumUhrzeit { get; private set; } = [];
+
+	[Eancom(MaxOccurances = 10)]
+	public List<GIN> Warenidentnummer { get; private set; } = [];
+
+	#region Methods
+
+	public override string ToString()
+		=> Tools.MemberwiseToString(this);
+
+	#endregion
+
+}

@@ -1,0 +1,24 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom;
+using Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Helpers;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+
+namespace Datentypen.EANCOM.D01B.ORDERS.Segmentgruppen;
+
+public class SG38 : Segmentgruppe
+{
+	public TAX Steuerangaben { get; set; }
+
+	public MOA Geldbetrag { get; set; }
+
+	[Eancom(MaxOccurances = 5)]
+	public List<LOC> Lokalisierung { get; private set; } = [];
+
+	#region Methods
+
+	public override string ToString()
+		=> Tools.MemberwiseToString(this);
+
+	#endregion
+
+}

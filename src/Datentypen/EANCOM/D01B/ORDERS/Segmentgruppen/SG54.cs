@@ -1,0 +1,23 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom;
+using Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Helpers;
+using System.Collections.Generic;
+
+namespace Datentypen.EANCOM.D01B.ORDERS.Segmentgruppen
+{
+    /// <summary>
+    /// Quantities
+    /// </summary>
+    public class SG54 : Quatemex.GARMELIN.Models.EDI.Eancom.Segmentgruppe
+    {
+        public QTY Mengenangaben { get; set; }
+
+        [Eancom(MaxOccurances = 5)]
+        public List<DTM> DatumUhrzeit { get; private set; } = [];
+
+        public override string ToString()
+        {
+            return Tool.Tools.MemberwiseToString(this);
+        }
+    }
+}

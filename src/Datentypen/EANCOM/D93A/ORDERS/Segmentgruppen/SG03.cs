@@ -1,0 +1,30 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Helpers;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+using System.Collections.Generic;
+using Datentypen.EANCOM.D93A.ORDERS.Segmentgruppen;
+
+namespace Datentypen.EANCOM.D93A.ORDERS.Segmentgruppen;
+
+using D93A = Quatemex.GARMELIN.Models.EDI.Eancom.D93A;
+
+/* 
+ * Position: 0120
+ * Gruppe: 4 
+ * Nachrichtenart SG03 Referenzangaben 
+ * Status: C
+ * Anz: 9999
+ */
+
+public class SG03 : Segmentgruppe
+{
+    public D93A.Segmente.RFF Referenzangaben { get; set; }
+
+    [Eancom(MaxOccurances = 5)]
+    public List<D93A.Segmente.DTM> DatumUhrzeit { get; private set; } = new List<D93A.Segmente.DTM>();
+
+
+
+    public override string ToString() => Tools.MemberwiseToString(this);
+
+}

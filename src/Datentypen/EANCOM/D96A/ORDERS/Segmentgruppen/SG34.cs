@@ -1,0 +1,19 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom;
+using Quatemex.GARMELIN.Models.EDI.Eancom.D96A.Segmente;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Helpers;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+
+namespace Datentypen.EANCOM.D96A.ORDERS.Segmentgruppen;
+
+public class SG34 : Segmentgruppe
+{
+    public TAX? Steuerangaben { get; set; }
+    public MOA? Geldangaben { get; set; }
+    [Eancom(MaxOccurances = 5)]
+    public List<LOC> Lokalisierung { get; private set; } = [];
+
+    public override string ToString()
+    {
+        return Tools.MemberwiseToString(this);
+    }
+}

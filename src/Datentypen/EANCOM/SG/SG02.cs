@@ -1,0 +1,32 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom;
+using Quatemex.GARMELIN.Models.EDI.Eancom.D96A.Segmente;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Helpers;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+
+namespace Datentypen.EANCOM.D96A.ORDERS.Segmentgruppen;
+
+public class SG02 : Segmentgruppe
+{
+    public NAD? NameUndAnschrift { get; set; }
+
+
+    [Eancom(MaxOccurances = 25)]
+    public List<LOC> Lokalisierung { get; private set; } = new List<LOC>();
+
+    [Eancom(MaxOccurances = 5)]
+    public List<FII> Kreditinstitut { get; private set; } = new List<FII>();
+
+    [Eancom(MaxOccurances = 10)]
+    public List<SG03> SG03 { get; private set; } = new List<SG03>();
+
+    [Eancom(MaxOccurances = 5)]
+    public List<SG04> SG04 { get; private set; } = new List<SG04>();
+
+    [Eancom(MaxOccurances = 5)]
+    public List<SG05> SG05 { get; private set; } = new List<SG05>();
+
+    public override string ToString()
+    {
+        return Tools.MemberwiseToString(this);
+    }
+}

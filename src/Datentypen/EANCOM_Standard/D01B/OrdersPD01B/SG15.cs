@@ -1,0 +1,18 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom.Helpers;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+using Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente;
+
+
+namespace Datentypen.EANCOM.D01B.ORDERSP.Segmentgruppen
+{
+    public class SG15
+    {
+        public EQD EinzelheitenEquipment { get; set; }
+
+        public override string ToString()
+        {
+            return Tools.MemberwiseToString(this);
+        }
+
+    }
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Helpers;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+using Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente;
+
+
+namespace Datentypen.EANCOM.D01B.ORDERSP.Segmentgruppen
+{
+    public class SG9
+    {
+        public PAT Zahlungsbedinungen { get; set; }
+
+        public PCD Prozentangaben { get; set; }
+
+        public MOA Geldbetrag { get; set; }
+
+        public override string ToString()
+        {
+            return Tools.MemberwiseToString(this);
+        }
+
+        public List<DTM> DatumUhrzeitZeitspanneL { get; private set; } = new();
+
+    }
+}

@@ -1,0 +1,33 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom;
+using Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Helpers;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+
+namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen
+{
+  public class SG21 : Segmentgruppe
+  {
+    #region Felder für Segmente
+
+    /// <summary>
+    /// STRUCT: length=4;
+    /// RTE;21;1:1;;1:1;
+    /// </summary>
+    public RTE Ratendetails { get; set; }
+
+
+    /// <summary>
+    /// STRUCT: length=4;
+    /// RNG;21;0:1;;0:1;
+    /// </summary>
+    public RNG Rangedetails { get; set; }
+    #endregion
+    #region Felder für Gruppen
+    #endregion
+
+    public override string ToString()
+    {
+      return Tools.MemberwiseToString(this);
+    }
+  }
+}

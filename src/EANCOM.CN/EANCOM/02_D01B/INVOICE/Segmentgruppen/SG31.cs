@@ -1,0 +1,29 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom;
+using Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Helpers;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+using System.Collections.Generic;
+
+namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen;
+
+public class SG31
+{
+  #region Felder für Segmente
+
+  public PAC PackstueckVerpackung { get; set; }
+
+  #endregion
+  #region Felder für Gruppen
+
+  public List<MEA> MasseUndGewichtL { get; private set; } = new List<MEA>();
+
+  public List<SG32> SG32 { get; private set; } = new List<SG32>();
+
+
+  #endregion
+
+  public override string ToString()
+  {
+    return Tools.MemberwiseToString(this);
+  }
+}

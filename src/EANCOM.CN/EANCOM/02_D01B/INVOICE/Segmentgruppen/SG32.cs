@@ -1,0 +1,26 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom;
+using Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Helpers;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+using System.Collections.Generic;
+
+namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen;
+
+public class SG32
+{
+  #region Felder für Segmente
+
+  public PCI Packstueckkennzeichnung { get; set; }
+  #endregion
+  #region Felder für Gruppen
+
+  public List<GIN> WarenIdentifikationsnummerL { get; private set; } = new List<GIN>();
+
+
+  #endregion
+
+  public override string ToString()
+  {
+    return Tools.MemberwiseToString(this);
+  }
+}

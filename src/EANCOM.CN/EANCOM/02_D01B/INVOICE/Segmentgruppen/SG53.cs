@@ -1,0 +1,27 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom;
+using Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Helpers;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+using System.Collections.Generic;
+
+namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen
+{
+  public class SG53 
+  {
+    #region Felder für Segmente
+
+    public ALC ZuAbschlag { get; set; }
+    public ALI ZusaetzlicheAngaben { get; set; }
+    #endregion
+    #region Felder für Gruppen
+
+    public List<MOA> Geldbetrag { get; private set; } = new List<MOA>(); 
+
+    #endregion
+
+    public override string ToString()
+    {
+      return Tools.MemberwiseToString(this);
+    }
+  }
+}

@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Interfaces;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+
+namespace Quatemex.GARMELIN.Models.EDI.Eancom.D07A.Segmente
+{
+    public class BGM : Segment, IReadableWritable
+    {
+        public string Nachrichtenfunktion { get; set; }
+        public string AntwortTyp { get; set; }
+        public List<string> Dokumentenname { get; private set; } = new System.Collections.Generic.List<string>();
+        public List<string> DokumentenIdentifier { get; private set; } = new System.Collections.Generic.List<string>();
+
+        public BGM()
+        {
+        }
+        public BGM(string content)
+        {
+            Read(content);
+        }
+
+        public override void Init() { }
+        public void Read(string content)
+        {
+            Init();
+            EanTools.AssignValues(this, content);
+        }
+        public void Write() { Tool.Tools.Output(ToString()); }
+        public override string ToString() { return EanTools.ToString2(this); }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Interfaces;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+
+namespace Quatemex.GARMELIN.Models.EDI.Eancom.D07A.Segmente
+{
+    public class FII : Segment, IReadableWritable
+    {
+        public string Qualifier { get; set; }
+        public List<string> Konto { get; private set; } = new System.Collections.Generic.List<string>();
+        public List<string> Bank { get; private set; } = new System.Collections.Generic.List<string>();
+        public string Land { get; set; }
+
+        public FII(string content)
+        {
+            Read(content);
+        }
+
+        public override void Init() { }
+        public void Read(string content)
+        {
+            Init();
+            EanTools.AssignValues(this, content);
+        }
+        public void Write() { Tool.Tools.Output(ToString()); }
+        public override string ToString() { return EanTools.ToString2(this); }
+
+    }
+}

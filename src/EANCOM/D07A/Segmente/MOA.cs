@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Interfaces;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+
+namespace Quatemex.GARMELIN.Models.EDI.Eancom.D07A.Segmente
+{
+    public class MOA : Segment, IReadableWritable
+    {
+        public List<string> Betragsangaben { get; private set; } = new System.Collections.Generic.List<string>();
+
+        public MOA()
+        {
+        }
+        public MOA(string content)
+        {
+            Read(content);
+        }
+
+        public override void Init() { }
+        public void Read(string content)
+        {
+            Init();
+            EanTools.AssignValues(this, content);
+        }
+        public void Write() { Tool.Tools.Output(ToString()); }
+        public override string ToString() { return EanTools.ToString2(this); }
+    }
+}

@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Interfaces;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+
+namespace Quatemex.GARMELIN.Models.EDI.Eancom.D96A.Segmente
+{
+    public class APR : Segment, IReadableWritable
+    {
+        public string Handelsklasse { get; set; }
+        public List<string> Preismultiplikator { private set; get; } = new List<string>();
+        public List<string> Aenderungsbegruendung { private set; get; } = new List<string>();
+
+        public APR()
+        {
+
+        }
+        public APR(string content)
+        {
+            Read(content);
+        }
+        public override void Init()
+        {
+        }
+        public void Read(string content)
+        {
+            Init();
+            EanTools.AssignValues(this, content);
+        }
+
+        public void Write()
+        {
+            Tools.Output(this.ToString());
+        }
+        public override string ToString()
+        {
+            return EanTools.ToString2(this);
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Quatemex.GARMELIN.Models.EDI.Eancom.Interfaces;
+
+public interface ISegment
+{
+    object[] GetParamsOfProperties(object that);
+    void Init();
+}

@@ -1,0 +1,33 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom.Interfaces;
+
+namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente;
+
+public class DTM : Segment, IReadableWritable
+{
+    public List<string> DatumAngabe { get; private set; } = new List<string>();
+
+    public DTM()
+    {
+        Init();
+    }
+
+    public DTM(string content)
+    {
+        Read(content);
+    }
+
+    public override void Init()
+    {
+    }
+
+    public void Read(string content)
+    {
+        Init();
+        EanTools.AssignValues(this, content);
+    }
+
+    public override string ToString()
+    {
+        return EanTools.ToString2(this);
+    }
+}

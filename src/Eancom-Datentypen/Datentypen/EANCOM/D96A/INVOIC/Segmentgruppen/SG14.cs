@@ -1,0 +1,30 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+using System.Collections.Generic;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Helpers;
+
+namespace Datentypen.EANCOM.D96A.INVOIC.Segmentgruppen
+{
+	public class SG14 : Segmentgruppe
+	{
+
+		
+		public Quatemex.GARMELIN.Models.EDI.Eancom.D96A.Segmente.PCI PaketIdentifikation { get; set; }
+        
+		public Quatemex.GARMELIN.Models.EDI.Eancom.D96A.Segmente.RFF Referenzangaben { get; set; }
+        
+		[Eancom(MaxOccurances = 5)]
+		public List<Quatemex.GARMELIN.Models.EDI.Eancom.D96A.Segmente.DTM> DatumUhrzeit { get; set; } = new List<Quatemex.GARMELIN.Models.EDI.Eancom.D96A.Segmente.DTM>();
+        
+
+		[Quatemex.GARMELIN.Models.EDI.Eancom.Helpers.Eancom(MaxOccurances = 5)]
+		public List<Quatemex.GARMELIN.Models.EDI.Eancom.D96A.Segmente.GIN> Alkohol { get; set; } = new List<Quatemex.GARMELIN.Models.EDI.Eancom.D96A.Segmente.GIN>();
+        
+
+		public override string ToString()
+		{
+			return Tools.MemberwiseToString(this);
+		}
+
+	}
+}

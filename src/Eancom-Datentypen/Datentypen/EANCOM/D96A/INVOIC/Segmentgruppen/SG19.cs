@@ -1,0 +1,21 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+
+namespace Datentypen.EANCOM.D96A.INVOIC.Segmentgruppen
+{
+	public class SG19 : Segmentgruppe
+	{
+
+		
+		public Quatemex.GARMELIN.Models.EDI.Eancom.D96A.Segmente.MOA Geldbetrag { get; set; }
+        
+		public Quatemex.GARMELIN.Models.EDI.Eancom.D96A.Segmente.RTE Rangedetails { get; set; }
+        
+
+		public override string ToString()
+		{
+			return Tools.MemberwiseToString(this);
+		}
+
+	}
+}

@@ -1,0 +1,17 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+
+namespace Datentypen.EANCOM.D96A.INVOIC.Segmentgruppen
+{
+	public class SG21 : Segmentgruppe
+	{
+		public Quatemex.GARMELIN.Models.EDI.Eancom.D96A.Segmente.TAX Steuereinzelheiten { get; set; }
+		public Quatemex.GARMELIN.Models.EDI.Eancom.D96A.Segmente.MOA Geldangaben { get; set; }
+
+		public override string ToString()
+		{
+			return Tools.MemberwiseToString(this);
+		}
+
+	}
+}

@@ -1,0 +1,34 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom.Interfaces;
+using static Quatemex.GARMELIN.Models.EDI.Eancom.Tool.Tools;
+
+namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
+{
+    // Segmentgruppe 14: Paketaufteilung
+    //------------------------------------
+    // Eine Gruppe von Segmenten, die Details von gleichen Typenpaketen beschreibt.
+
+    public class SGP : Segment, IReadableWritable
+    {        
+        public string Anzahl { get; set; }                         // Anzahl der Verpackungen
+        public List<string> Identifikation { get; private set; } = [];      // Verpackungsidentifikation
+
+        public SGP() { }
+
+        public SGP(string content) { Read(content); }
+
+        public override void Init() { }
+
+        public void Read(string content)
+        {
+            Init();
+            EanTools.AssignValues(this, content);
+        }
+
+        public void Write()
+        {
+            Output(ToString());
+        }
+
+        public override string ToString() { return EanTools.ToString2(this); }
+    }
+}

@@ -1,0 +1,78 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom.Helpers;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Interfaces;
+using System.Text;
+using static Quatemex.GARMELIN.Models.EDI.Eancom.Tool.Tools;
+
+namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
+{
+    // UNB - Nachricht Header
+    // -----------------------
+
+    // Das Nachrichtenkopfsegment (Message Header B) identifiziert eine Nachricht und markiert
+    // zwischen Nachrichten den Übergang vom Datenteil zur Zusammenfassung. Es ist wichtig, daß
+    // sowohl der Sende- als auch der Empfangscode den Bezug auf die Identifikationsnummer der
+    // Nachricht einschließen.
+
+    public class UNB : Segment, IReadableWritable
+    {
+        [Eancom(Length = 4)]   
+        public string Kennzeichner { get; set; }                   // Syntax-Identifikations-Code und Version
+
+        [Eancom(Length = 14)] 
+        public string Sender { get; set; }                          // Absender
+
+        [Eancom(Length = 14)] 
+        public string Empfaenger { get; set; }                      // Empfänger
+
+        [Eancom(Length = 8)] 
+        public string Datum { get; set; }                           // Datum/Zeit der Aufbereitung
+
+        public string GueltigkeitdesSchlüssels { get; set; }        // Gültigkeit des Schlüssels
+
+        [Eancom(Length = 14)] 
+        public string DatenAustauchreferenz { get; set; }           // Datenaustauschreferenz
+
+        [Eancom(Length = 3)] 
+        public string GeschaeftsArt { get; set; }                   // Geschäftsart
+
+        [Eancom(Length = 1)] 
+        public string AntwortAnfordeung { get; set; }               // Anwendungsanfordezeichen
+
+        [Eancom(Length = 1)] 
+        public string Mitteilungkennzeichen { get; set; }            // Mitteilungkennzeichen
+
+        public UNB() { }
+
+        public UNB(string content) { Read(content); }
+
+        public override void Init()
+        {
+        }
+
+        public void Read(string content)
+        {
+            try
+            {
+                string[] werte = EanTools.Split(content, '+');
+                Kennzeichner = werte[0];                              // (z.B. UNOC)
+                Sender = werte[1];                                  
+                Empfaenger = werte[2];                               
+                Datum = werte[3];                                    
+                GueltigkeitdesSchlüssels = werte[4];                  
+                DatenAustauchreferenz = werte[5];                     
+                GeschaeftsArt = werte[7];                              
+                AntwortAnfordeung = werte[8];                         
+                Mitteilungkennzeichen = werte[9];                      
+            }
+            catch (Exception)
+            {
+            }
+        }
+        public void Write()
+        {
+            Output(ToString());
+        }
+
+        public override string ToString() { return new StringBuilder().Append(Sender).AppendLine(Empfaenger).AppendLine(DatenAustauchreferenz).ToString(); }
+    }
+}

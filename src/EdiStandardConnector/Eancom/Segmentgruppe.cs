@@ -1,0 +1,6 @@
+namespace Quatemex.GARMELIN.Models.EDI.Eancom
+{
+    public class Segmentgruppe
+    {
+    }
+}

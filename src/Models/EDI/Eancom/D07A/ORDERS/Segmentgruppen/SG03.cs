@@ -1,0 +1,21 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom.D07A.Segmente;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Helpers;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+using System.Collections.Generic;
+using System.Security.Policy;
+
+namespace Quatemex.GARMELIN.Models.EDI.Eancom.D07A.ORDERS.Segmentgruppen
+{
+    public class SG03 : Segmentgruppe
+    {
+        public RFF? Referenzangaben { get; set; }
+
+        [Eancom(MaxOccurances = 5)]
+        public List<DTM> Datumsangaben { get; private set; } = new();
+        public override string ToString()
+        {
+            return Tools.MemberwiseToString(this);
+        }
+
+    }
+}

@@ -1,0 +1,20 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom.D07A.Segmente;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Helpers;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+using System.Collections.Generic;
+using System.Security.Policy;
+
+namespace Quatemex.GARMELIN.Models.EDI.Eancom.D07A.ORDERS.Segmentgruppen
+{
+    public class SG04 : Segmentgruppe
+    {
+        public DOC Dokumentendetails {  get; set; }
+
+        [Eancom(MaxOccurances = 5)]
+        public List<DTM> Datumsangaben { get; private set; } = new();
+        public override string ToString()
+        {
+            return Tools.MemberwiseToString(this);
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom.D07A.Segmente;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Helpers;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+using System.Collections.Generic;
+using System.Security.Policy;
+
+namespace Quatemex.GARMELIN.Models.EDI.Eancom.D07A.ORDERS.Segmentgruppen
+{
+    public class SG09 : Segmentgruppe
+    {
+        public MOA Geldangaben {  get; set; }
+
+        [Eancom(MaxOccurances = 9)]
+        public List<GIR> Identifikationsnummern { get; private set; } = new();
+
+        [Eancom(MaxOccurances = 99)]
+        public List<RJL> Buchhaltungsinformationen { get; private set; } = new();
+
+        public override string ToString()
+        {
+            return Tools.MemberwiseToString(this);
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Interfaces;
+
+namespace Quatemex.GARMELIN.Models.EDI.Eancom.D07A.Segmente
+{
+    public class RNG : Segment, IReadableWritable
+    {
+        public string Qualifier { get; set; }
+
+        public List<string> Range { get; private set; } = new();
+
+        public RNG() { }
+
+        public RNG(string content)
+        {
+            Read(content);
+        }
+
+        public override void Init()
+        {
+           
+        }
+
+        public void Read(string content)
+        {
+            Init();
+            EanTools.AssignValues(this, content);
+        }
+
+        public void Write()
+        {
+            Tool.Tools.Output(ToString());
+        }
+
+        public override string ToString()
+        {
+            return EanTools.ToString2(this);
+        }
+    }
+}

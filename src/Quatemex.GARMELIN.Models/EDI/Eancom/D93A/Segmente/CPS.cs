@@ -1,0 +1,43 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom.Interfaces;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+
+namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
+{
+    public class CPS : Segment, IReadableWritable
+    {
+        public string HierarchieId { get; set; }
+
+        public string HierarchieParentId { get; set; }
+
+        public string Verpackungslevel { get; set; }
+
+        public CPS()
+        {
+        }
+
+        public CPS(string content)
+        {
+            Read(content);
+        }
+
+        public override void Init()
+        {
+        }
+
+        public void Read(string content)
+        {
+            Init();
+            EanTools.AssignValues(this, content);
+        }
+
+        public void Write()
+        {
+            Tools.Output(ToString());
+        }
+
+        public override string ToString()
+        {
+            return EanTools.ToString2(this);
+        }
+    }
+}

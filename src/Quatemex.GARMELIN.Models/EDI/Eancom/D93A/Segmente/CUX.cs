@@ -1,0 +1,45 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom.Interfaces;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+
+namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
+{
+    public class CUX : Segment, IReadableWritable
+    {
+        public List<string> Einzelheiten { get; private set; } = new List<string>();
+
+        public string Wechselkurs { get; set; }
+
+        public string Waehrungskurs { get; set; }
+
+        public List<string> Details { get; private set; } = new List<string>();
+
+        public CUX()
+        {
+        }
+
+        public CUX(string content)
+        {
+            Read(content);
+        }
+
+        public override void Init()
+        {
+        }
+
+        public void Read(string content)
+        {
+            Init();
+            EanTools.AssignValues(this, content);
+        }
+
+        public void Write()
+        {
+            Tools.Output(ToString());
+        }
+
+        public override string ToString()
+        {
+            return EanTools.ToString2(this);
+        }
+    }
+}

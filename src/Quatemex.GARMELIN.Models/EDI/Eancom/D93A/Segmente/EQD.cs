@@ -1,0 +1,45 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom.Interfaces;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+
+namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
+{
+    public class EQD : Segment, IReadableWritable
+    {
+        public string Qualifier { get; set; }
+
+        public List<string> Ausruestungsidentifikation { get; private set; } = new List<string>();
+
+        public List<string> GroesseUndTyp { get; private set; } = new List<string>();
+
+        public string Lieferant { get; set; }
+
+        public string Status { get; set; }
+
+        public string VollLeerIndikator { get; set; }
+
+        public EQD(string content)
+        {
+            Read(content);
+        }
+
+        public override void Init()
+        {
+        }
+
+        public void Read(string content)
+        {
+            Init();
+            EanTools.AssignValues(this, content);
+        }
+
+        public void Write()
+        {
+            Tools.Output(ToString());
+        }
+
+        public override string ToString()
+        {
+            return EanTools.ToString2(this);
+        }
+    }
+}

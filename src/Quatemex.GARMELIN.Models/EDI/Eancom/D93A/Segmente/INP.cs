@@ -1,0 +1,45 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom.Interfaces;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+
+namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
+{
+    public class INP : Segment, IReadableWritable
+    {
+        public string Anforderungscode { get; set; }
+
+        public List<string> Parties { get; private set; } = new List<string>();
+
+        public List<string> Instruktion { get; private set; } = new List<string>();
+
+        public List<string> Status { get; private set; } = new List<string>();
+
+        public INP()
+        {
+        }
+
+        public INP(string content)
+        {
+            Read(content);
+        }
+
+        public override void Init()
+        {
+        }
+
+        public void Read(string content)
+        {
+            Init();
+            EanTools.AssignValues(this, content);
+        }
+
+        public void Write()
+        {
+            Tools.Output(ToString());
+        }
+
+        public override string ToString()
+        {
+            return EanTools.ToString2(this);
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom.Interfaces;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+
+namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
+{
+    public class LOC : Segment, IReadableWritable
+    {
+        public string Qualifier { get; set; }
+
+        public List<string> Identifikation { get; private set; } = new List<string>();
+
+        public List<string> Standordinfos1 { get; private set; } = new List<string>();
+
+        public List<string> Standordinfos2 { get; private set; } = new List<string>();
+
+        public string Relation { get; set; }
+
+        public LOC()
+        {
+        }
+
+        public LOC(string content)
+        {
+            Read(content);
+        }
+
+        public override void Init()
+        {
+        }
+
+        public void Read(string content)
+        {
+            Init();
+            EanTools.AssignValues(this, content);
+        }
+
+        public void Write()
+        {
+            Tools.Output(ToString());
+        }
+
+        public override string ToString()
+        {
+            return EanTools.ToString2(this);
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom.Interfaces;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+
+namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente;
+
+public class EQA : Segment, IReadableWritable
+{
+    public string Qualifier { get; set; }
+    public List<string> Identifikation { get; private set; } = new();
+
+    public EQA()
+    {
+    }
+
+    public EQA(string content)
+    {
+        Read(content);
+    }
+
+    public override void Init()
+    {
+    }
+
+    public void Read(string content)
+    {
+        Init();
+        EanTools.AssignValues(this, content);
+
+    }
+
+    public void Write()
+    {
+        Tools.Output(ToString());
+    }
+
+    public override string ToString()
+    {
+        return EanTools.ToString2(this);
+    }
+}

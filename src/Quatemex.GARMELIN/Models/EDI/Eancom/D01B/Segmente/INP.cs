@@ -1,0 +1,41 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom.Interfaces;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+
+namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente;
+
+public class INP : Segment, IReadableWritable
+{
+    public List<string> Beteiligte { get; private set; } = new List<string>();
+    public string RequestCode { get; set; }
+    public List<string> Instruktion { get; private set; } = new List<string>();
+    public List<string> Status { get; private set; } = new List<string>();
+
+    public INP()
+    {
+    }
+
+    public INP(string content)
+    {
+        Read(content);
+    }
+
+    public override void Init()
+    {
+    }
+
+    public void Read(string content)
+    {
+        Init();
+        EanTools.AssignValues(this, content);
+    }
+
+    public void Write()
+    {
+        Tools.Output(ToString());
+    }
+
+    public override string ToString()
+    {
+        return EanTools.ToString2(this);
+    }
+}

@@ -1,0 +1,37 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom.Interfaces;
+
+namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente;
+
+public class LOC : Segment, IReadableWritable
+{
+    public string OrtsangabeQualifier { get; set; }
+    public List<string> Ortsangabe { get; private set; } = new List<string>();
+    public List<string>? ZugehoerigerOrtID_1 { get; set; }
+    public List<string>? ZugehoerigerOrtID_2 { get; set; }
+    public string ZuordnungZusammenhangCode { get; set; }
+
+    public LOC()
+    {
+        Init();
+    }
+
+    public LOC(string content)
+    {
+        Read(content);
+    }
+
+    public override void Init()
+    {
+    }
+
+    public void Read(string content)
+    {
+        Init();
+        EanTools.AssignValues(this, content);
+    }
+
+    public override string ToString()
+    {
+        return EanTools.ToString2(this);
+    }
+}

@@ -1,0 +1,35 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom.Interfaces;
+
+namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente;
+
+public class PCD : Segment, IReadableWritable
+{
+    public string StatusCode { get; set; }
+    public List<string> Prozentangaben { get; private set; } = new List<string>();
+
+    public PCD()
+    {
+        Init();
+    }
+
+    public PCD(string content)
+    {
+        Read(content);
+    }
+
+    public override void Init()
+    {
+    }
+
+    public void Read(string content)
+    {
+        Init();
+        EanTools.AssignValues(this, content);
+    }
+
+    public override string ToString()
+    {
+        return EanTools.ToString2(this);
+    }
+
+}

@@ -1,0 +1,17 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom.D96A.Segmente;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Helpers;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+
+namespace Quatemex.GARMELIN.Models.EDI.Eancom.D96A.INVOIC.Segmentgruppen;
+
+public class SG20 : Segmentgruppe
+{
+    // Segmente
+
+    [Eancom(Required = true)]
+    public RTE Geldangaben { get; set; }
+
+    public RNG Rangedetails { get; set; }
+
+    public override string ToString() => Tools.MemberwiseToString(this);
+}

@@ -1,0 +1,25 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom.D96A.Segmente;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Helpers;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Interfaces;
+using Quatemex.GARMELIN.Models.EDI.Eancom;
+using System.Collections.Generic;
+
+namespace Quatemex.GARMELIN.Models.EDI.Eancom.D96A.INVOIC.Segmentgruppen
+{
+    public class SG27 : Segmentgruppe
+    {
+        public PAT Zahlungsbasis { get; set; }
+
+        [Quatemex.GARMELIN.Models.EDI.Eancom.Helpers.Eancom(MaxOccurances = 5)]
+        public List<DTM> DatumUhrzeit { get; private set; } = new List<DTM>();
+
+        public PCD Prozentangaben { get; set; }
+        public MOA Geldangaben { get; set; }
+
+        public override string ToString()
+        {
+            return Tools.MemberwiseToString(this);
+        }
+    }
+}

@@ -1,0 +1,77 @@
+namespace Quatemex.GARMELIN.Models.EDI.Eancom.D96A.Segmente;
+
+using Quatemex.GARMELIN.Models.EDI.Eancom.Interfaces;
+using Tool;
+using Tope;
+
+/// <summary>
+///     Kommunikationskontakt
+/// </summary>
+public class COM : Segment, IReadableWritable
+{
+    #region Public Properties
+
+    /// <summary>
+    ///     Details
+    /// </summary>
+    [ECode(2, EF.Mandatory)]
+    [EMax(35)]
+    public List<string> Kommunikationsverbindung { get; private set; } = [];
+
+    #endregion
+
+    #region Public Constructors
+
+    /// <summary>
+    ///     Eine neue Instanz der <see cref="COM" />-Klasse erstellen
+    /// </summary>
+    public COM()
+    {
+    }
+
+    /// <summary>
+    ///     Eine neue Instanz der <see cref="COM" />-Klasse erstellen
+    /// </summary>
+    /// <param name="content">The content.</param>
+    public COM(string content)
+    {
+        Read(content);
+    }
+
+    #endregion
+
+    #region Public Methods
+
+    /// <inheritdoc />
+    public override void Init()
+    {
+    }
+
+    /// <inheritdoc />
+    public void Read(string content)
+    {
+        Init();
+        EanTools.AssignValues(this, content);
+    }
+
+    /// <summary>
+    ///     Schreibt dieses Objekt in die Konsole.
+    /// </summary>
+    public void Write()
+    {
+        Tools.Output(ToString());
+    }
+
+    /// <summary>
+    ///     Erstelle eine <see cref="string" /> dieses Objekts.
+    /// </summary>
+    /// <returns>
+    ///     Eine Zeichenfolge, die dieses Objekt darstellt
+    /// </returns>
+    public override string ToString()
+    {
+        return EanTools.ToString2(this);
+    }
+
+    #endregion
+}

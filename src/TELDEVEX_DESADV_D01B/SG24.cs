@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using Quatemex.GARMELIN.Models.EDI.Eancom;
+using Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Helpers;
+using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
+
+namespace Datentypen.EANCOM.D01B.DESADV.Segmentgruppen
+{
+    public class SG24 : Segmentgruppe
+    {
+        public HAN Handhabungsvorschriften { get; set; }
+
+        [Eancom(MaxOccurances = 5)]
+        public List<FTX> FreierText { get; private set; } = new List<FTX>();
+
+        [Eancom(MaxOccurances = 100)]
+        public List<GIN> Warenidentnummer { get; private set; } = new List<GIN>();
+
+        /// <summary>
+        /// Enthält sämtliche Werte des Objekts als schönen String.
+        /// </summary>
+        /// <returns>Inhalt des Objekts als schöner String.</returns>
+        public override string ToString() => Tools.MemberwiseToString(this);
+    }
+}
