@@ -25,6 +25,11 @@ public class CNT : Segment, IReadableWritable
         EanTools.AssignValues(this, content);
     }
 
+    public void Write()
+    {
+        Tool.Tools.Output(ToString());
+    }
+
     public override string ToString()
     {
         return EanTools.ToString2(this);

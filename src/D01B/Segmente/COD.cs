@@ -10,6 +10,10 @@ public class COD : Segment, IReadableWritable
     public COD()
     {
     }
+    public COD(string content)
+    {
+        Read(content);
+    }
 
     public override void Init()
     {
@@ -19,6 +23,11 @@ public class COD : Segment, IReadableWritable
     {
         Init();
         EanTools.AssignValues(this, content);
+    }
+
+    public void Write()
+    {
+        Tool.Tools.Output(ToString());
     }
 
     public override string ToString()

@@ -36,6 +36,11 @@ public class GIN : Segment, IReadableWritable
         EanTools.AssignValues(this, content);
     }
 
+    public void Write()
+    {
+        Tool.Tools.Output(ToString());
+    }
+
     public override string ToString()
     {
         return EanTools.ToString2(this);

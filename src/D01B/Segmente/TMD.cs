@@ -16,6 +16,11 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente
 
         #region Constructors
         public TMD() : base() { }
+
+        public TMD(string content)
+        {
+            Read(content);
+        }
         #endregion
 
         #region Methods

@@ -35,7 +35,7 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente
 
         public void Write()
         {
-            throw new NotImplementedException();
+            Tool.Tools.Output(ToString());
         }
 
         /// <summary>

@@ -60,6 +60,20 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom
         }
 
         /// <summary>
+        /// Teilt einen EDI-String (mit Segmentbezeichner) in seine Elemente; ein freigegebenes Trennzeichen bleibt im Element.
+        /// </summary>
+        /// <param name="content">EDI-String, mit Segmentbezeichner</param>
+        /// <param name="seperator">Elemententrenner</param>
+        /// <returns>Die Elemente nach dem Segmentbezeichner.</returns>
+        public static string[] Split(string content, char seperator)
+        {
+            string placeholder = "@#pl";
+            string released = $"{UNA.ReleaseIndicator}{seperator}";
+            string[] split = content.Substring(4).Replace(released, placeholder).Split(seperator);
+            return Array.ConvertAll(split, s => s.Replace(placeholder, released));
+        }
+
+        /// <summary>
         /// Konvertiert eine Klasse samt ihren Eigenschaften zu einem EDI-String.
         /// </summary>
         /// <param name="o">Objekt (Klasse) welches konvertiert werden soll.</param>

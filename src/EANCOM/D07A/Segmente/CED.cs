@@ -13,6 +13,10 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D07A.Segmente
         public CED()
         {
         }
+        public CED(string content)
+        {
+            Read(content);
+        }
 
         public override void Init() { }
         public void Read(string content)

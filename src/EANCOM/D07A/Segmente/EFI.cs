@@ -14,6 +14,10 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D07A.Segmente
         public EFI()
         {
         }
+        public EFI(string content)
+        {
+            Read(content);
+        }
 
         public override void Init() { }
         public void Read(string content)

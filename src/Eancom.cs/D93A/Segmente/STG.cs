@@ -28,6 +28,7 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
 
         public void Write()
         {
+            Tool.Tools.Output(ToString());
         }
 
         public override string ToString() { return EanTools.ToString2(this); }

@@ -44,6 +44,7 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
 
         public void Write()
         {
+            Tool.Tools.Output(ToString());
         }
 
         public override void Init()

@@ -20,6 +20,11 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D07A.Segmente
 
         public PYT() { }
 
+        public PYT(string content)
+        {
+            Read(content);
+        }
+
         public override void Init()
         {
           

@@ -30,5 +30,10 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D07A.Segmente
         public List<string> Eintragdetails { get; private set; } = new();
 
         public RJL() { }
+
+        public RJL(string content)
+        {
+            Read(content);
+        }
     }
 }

@@ -176,6 +176,7 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D96A.Segmente
 
         public void Write()
         {
+            Tool.Tools.Output(ToString());
         }
 
         public override String ToString() => EanTools.ToString2(this);
@@ -329,6 +330,7 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D96A.Segmente
         }
         public void Write()
         {
+            Tool.Tools.Output(ToString());
         }
         public override void Init()
         {

@@ -33,6 +33,11 @@ public class FTX : Segment, IReadableWritable
         EanTools.AssignValues(this, content);
     }
 
+    public void Write()
+    {
+        Tool.Tools.Output(ToString());
+    }
+
     public override string ToString()
     {
         return EanTools.ToString2(this);

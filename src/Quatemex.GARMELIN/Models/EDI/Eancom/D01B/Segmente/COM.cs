@@ -24,6 +24,11 @@ public class COM : Segment, IReadableWritable
         EanTools.AssignValues(this, content);
     }
 
+    public void Write()
+    {
+        Tool.Tools.Output(ToString());
+    }
+
     public override string ToString()
     {
         return EanTools.ToString2(this);

@@ -30,6 +30,11 @@ public class LOC : Segment, IReadableWritable
         EanTools.AssignValues(this, content);
     }
 
+    public void Write()
+    {
+        Tool.Tools.Output(ToString());
+    }
+
     public override string ToString()
     {
         return EanTools.ToString2(this);

@@ -1,0 +1,5 @@
+namespace Quatemex.GARMELIN.Models.EDI.Eancom.Interfaces;
+
+public interface IEancomBase
+{
+}
