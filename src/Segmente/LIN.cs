@@ -24,18 +24,6 @@ public class LIN : Segment, IReadableWritable
     public string? AktivitaetArt { get; set; }
 
     /// <summary>
-    ///     Konfigurationslevel
-    /// </summary>
-    [ECode(3, EF.Conditional)]
-    public string? Konfigurationslevel { get; set; }
-
-    /// <summary>
-    ///     Konfiguration
-    /// </summary>
-    [ECode(4, EF.Conditional)]
-    public string? Konfigurationscode { get; set; }
-
-    /// <summary>
     ///     Die Artikel-ID
     /// </summary>
     [ECode(1, EF.Conditional)]
@@ -48,6 +36,18 @@ public class LIN : Segment, IReadableWritable
     [ECode(5, EF.Conditional)]
     [EMax(25)]
     public List<string> UnterpositionInformation { get; private set; } = [];
+
+    /// <summary>
+    ///     Konfigurationslevel
+    /// </summary>
+    [ECode(3, EF.Conditional)]
+    public string? Konfigurationslevel { get; set; }
+
+    /// <summary>
+    ///     Konfiguration
+    /// </summary>
+    [ECode(4, EF.Conditional)]
+    public string? Konfigurationscode { get; set; }
 
     #endregion
 

@@ -20,10 +20,13 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D96A.DESADV
 
         public void Read(string path)
         {
+            EanDESADV read = new EancomReader<EanDESADV>().Read(path);
+            (UNA, UNB, Body, UNZ) = (read.UNA, read.UNB, read.Body, read.UNZ);
         }
 
         public void Write()
         {
+            Tools.Output(ToString());
         }
 
         public override string ToString()

@@ -10,17 +10,20 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D96A.INVOIC
         public UNA UNA { get; set; }
         [Eancom(Required = true)]
         public UNB UNB { get; set; }
-        [Eancom(Required = true)]
-        public UNZ UNZ { get; set; }
         [Eancom(Wrapper = true)]
         public List<MessageBody> Body { get; private set; } = new List<MessageBody>();
+        [Eancom(Required = true)]
+        public UNZ UNZ { get; set; }
 
         public void Read(string path)
         {
+            EanINVOIC read = new EancomReader<EanINVOIC>().Read(path);
+            (UNA, UNB, Body, UNZ) = (read.UNA, read.UNB, read.Body, read.UNZ);
         }
 
         public void Write()
         {
+            Tool.Tools.Output(ToString());
         }
 
         public override string ToString() => Tool.Tools.MemberwiseToString(this);

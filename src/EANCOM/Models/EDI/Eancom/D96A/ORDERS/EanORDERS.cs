@@ -12,14 +12,16 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D96A.ORDERS
         [Eancom(Required = true)]        
         public UNB UNB { get; set; }
 
-        [Eancom(Required = true)]        
-        public UNZ UNZ { get; set; }
-
         [Eancom(Wrapper = true)]
         public List<MessageBody> Body { get; private set; } = new List<MessageBody>();
 
+        [Eancom(Required = true)]        
+        public UNZ UNZ { get; set; }
+
         public void Read(string path)
         {
+            EanORDERS read = new EancomReader<EanORDERS>().Read(path);
+            (UNA, UNB, Body, UNZ) = (read.UNA, read.UNB, read.Body, read.UNZ);
         }
 
 

@@ -13,21 +13,15 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D96A.ORDERS
         [Eancom(Required = true)]
         public BGM BGM { get; set; }
 
-        public PAI PAI { get; set; }
-
-        public IMD IMD { get; set; }
-
-        [Eancom(Required = true)]
-        public UNS UNS { get; set; }
-
-        [Eancom(Required = true)]
-        public UNT UNT { get; set; }
-
         [Eancom(MaxOccurances = 35)]
         public List<DTM> DTM { get; private set; } = new List<DTM>();
 
+        public PAI PAI { get; set; }
+
         [Eancom(MaxOccurances = 5)]
         public List<ALI> ALI { get; private set; } = new List<ALI>();
+
+        public IMD IMD { get; set; }
 
         [Eancom(MaxOccurances = 99)]
         public List<FTX> FTX { get; private set; } = new List<FTX>();
@@ -74,6 +68,9 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D96A.ORDERS
         [Eancom(MaxOccurances = 200000)]
         public List<SG25> SG25 { get; private set; } = new List<SG25>();
 
+        [Eancom(Required = true)]
+        public UNS UNS { get; set; }
+
         [Eancom(MaxOccurances = 12)]
         public List<MOA> Geldangaben { get; private set; } = new List<MOA>();
 
@@ -82,6 +79,9 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D96A.ORDERS
 
         [Eancom(MaxOccurances = 10)]
         public List<SG54> SG54 { get; private set; } = new List<SG54>();
+
+        [Eancom(Required = true)]
+        public UNT UNT { get; set; }
 
         public override string ToString() => Quatemex.GARMELIN.Models.EDI.Eancom.Tool.Tools.MemberwiseToString(this);
     }

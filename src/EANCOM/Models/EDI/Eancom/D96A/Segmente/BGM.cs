@@ -6,10 +6,10 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D96A.Segmente
 {
     public class BGM : Segment, IReadableWritable
     {
+        public List<string> Dokumentenname { private set; get; } = new List<string>();
         public string DokumentenNummer { get; set; }
         public string Nachrichtenfunktion { get; set; }
         public string AntwortTyp { get; set; }
-        public List<string> Dokumentenname { private set; get; } = new List<string>();
         public BGM()
         {
 

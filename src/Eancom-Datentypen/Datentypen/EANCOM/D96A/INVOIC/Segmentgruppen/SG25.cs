@@ -2,6 +2,7 @@ using Quatemex.GARMELIN.Models.EDI.Eancom;
 using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
 using System.Collections.Generic;
 using Quatemex.GARMELIN.Models.EDI.Eancom.Helpers;
+using Quatemex.GARMELIN.Models.EDI.Eancom.D96A.INVOIC.Segmentgruppen;
 
 namespace Datentypen.EANCOM.D96A.INVOIC.Segmentgruppen
 {

@@ -19,8 +19,12 @@ public class MessageBody : EancomWrapper
     [Eancom(MaxOccurances = 35, Required = true)]
     public List<DTM> DatumUhrzeit { get; private set; } = [];
 
+    public PAI Zahlungsinstruktionen { get; set; }
+
     [Eancom(MaxOccurances = 5)]
     public List<ALI> ZusaetzlicheInfos { get; private set; } = [];
+
+    public IMD ProduktInformationen { get; set; }
 
     [Eancom(MaxOccurances = 10)]
     public List<FTX> FreierText { get; private set; } = [];
@@ -64,6 +68,9 @@ public class MessageBody : EancomWrapper
     [Eancom(MaxOccurances = 9999999)]
     public List<SG25> SG25 { get; private set; } = [];
 
+    [Eancom(Required = true)]
+    public UNS UNS { get; set; }
+
     [Eancom(MaxOccurances = 10)]
     public List<CNT> Control { get; private set; } = [];
 
@@ -75,13 +82,6 @@ public class MessageBody : EancomWrapper
 
     [Eancom(MaxOccurances = 15)]
     public List<SG51> SG51 { get; private set; } = [];
-
-    public PAI Zahlungsinstruktionen { get; set; }
-
-    public IMD ProduktInformationen { get; set; }
-
-    [Eancom(Required = true)]
-    public UNS UNS { get; set; }
 
     [Eancom(Required = true)]
     public UNT UNT { get; set; }

@@ -47,7 +47,7 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D96A.INVOIC.Segmentgruppen
         public List<SG26> SG26 { get; private set; } = new List<SG26>();
 
         [Quatemex.GARMELIN.Models.EDI.Eancom.Helpers.Eancom(MaxOccurances = 10)]
-        public List<SG27> SG27 = new List<SG27>();
+        public List<SG27> SG27 { get; private set; } = new List<SG27>();
 
         [Quatemex.GARMELIN.Models.EDI.Eancom.Helpers.Eancom(MaxOccurances = 25)]
         public List<SG28> SG28 { get; private set; } = new List<SG28>();

@@ -17,11 +17,10 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D96A.INVOIC.Segmentgruppen
         [Quatemex.GARMELIN.Models.EDI.Eancom.Helpers.Eancom(MaxOccurances = 5)]
         public List<DTM> DatumUhrzeit { get; private set; } = new List<DTM>();
 
-        [Quatemex.GARMELIN.Models.EDI.Eancom.Helpers.Eancom(MaxOccurances = 2)]
-        public List<SG41> SG41 { get; private set; } = new List<SG41>();
-
         public SG39 SG39 { get; set; }
         public SG40 SG40 { get; set; }
+        [Quatemex.GARMELIN.Models.EDI.Eancom.Helpers.Eancom(MaxOccurances = 2)]
+        public List<SG41> SG41 { get; private set; } = new List<SG41>();
         public SG42 SG42 { get; set; }
 
         [Quatemex.GARMELIN.Models.EDI.Eancom.Helpers.Eancom(MaxOccurances = 5)]

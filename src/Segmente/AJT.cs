@@ -1,0 +1,82 @@
+namespace Quatemex.GARMELIN.Models.EDI.Eancom.D96A.Segmente;
+
+using Quatemex.GARMELIN.Models.EDI.Eancom.Interfaces;
+using Tool;
+using Tope;
+
+/// <summary>
+///     Anpassungsdetails
+/// </summary>
+public class AJT : Segment, IReadableWritable
+{
+    #region Public Properties
+
+    /// <summary>
+    ///     Anpassungsgrund, codiert
+    /// </summary>
+    [ECode(0, EF.Mandatory)]
+    public string? Anpassungsgrund { get; set; }
+
+    /// <summary>
+    ///     Positionsnummer
+    /// </summary>
+    [ECode(1, EF.Conditional)]
+    public string? Positionsnummer { get; set; }
+
+    #endregion
+
+    #region Public Constructors
+
+    /// <summary>
+    ///     Eine neue Instanz der <see cref="AJT" />-Klasse erstellen
+    /// </summary>
+    public AJT()
+    {
+    }
+
+    /// <summary>
+    ///     Eine neue Instanz der <see cref="AJT" />-Klasse erstellen
+    /// </summary>
+    /// <param name="content">The content.</param>
+    public AJT(string content)
+    {
+        Read(content);
+    }
+
+    #endregion
+
+    #region Public Methods
+
+    /// <inheritdoc />
+    public override void Init()
+    {
+    }
+
+    /// <inheritdoc />
+    public void Read(string content)
+    {
+        Init();
+        EanTools.AssignValues(this, content);
+    }
+
+    /// <summary>
+    ///     Schreibt dieses Objekt in die Konsole.
+    /// </summary>
+    public void Write()
+    {
+        Tools.Output(ToString());
+    }
+
+    /// <summary>
+    ///     Erstelle eine <see cref="string" /> dieses Objekts.
+    /// </summary>
+    /// <returns>
+    ///     Eine Zeichenfolge, die dieses Objekt darstellt
+    /// </returns>
+    public override string ToString()
+    {
+        return EanTools.ToString2(this);
+    }
+
+    #endregion
+}
