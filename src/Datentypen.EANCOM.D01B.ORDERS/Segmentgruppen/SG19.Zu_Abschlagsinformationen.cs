@@ -33,7 +33,7 @@ public class SG19 : Segmentgruppe
     [Eancom(MaxOccurances = 2)]
     public List<SG22> SG22 { get; private set; } = new List<SG22>();
 
-    public SG23 SG23 { get; set; } = new SG23();
+    public SG23 SG23 { get; set; }
 
     [Eancom(MaxOccurances = 5)]
     public List<SG24> SG24 { get; private set; } = new List<SG24>();

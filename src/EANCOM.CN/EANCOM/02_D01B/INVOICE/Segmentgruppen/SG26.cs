@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen;
 
-public class SG26
+public class SG26 : Segmentgruppe
 {
   #region Felder für Segmente
 

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen
 {
-  public class SG28
+  public class SG28 : Segmentgruppe
   {
     #region Felder für Segmente
 

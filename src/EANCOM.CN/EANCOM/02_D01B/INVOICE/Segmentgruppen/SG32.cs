@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen;
 
-public class SG32
+public class SG32 : Segmentgruppe
 {
   #region Felder für Segmente
 

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen
 {
-  public class SG35 
+  public class SG35 : Segmentgruppe
   {
     #region Felder für Segmente
 

@@ -6,7 +6,7 @@ using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
 namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen
 {
 
-  public class SG42
+  public class SG42 : Segmentgruppe
   {
     #region Felder für Segmente
 

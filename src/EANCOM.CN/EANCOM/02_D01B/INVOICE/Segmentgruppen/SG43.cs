@@ -6,7 +6,7 @@ using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
 namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen
 {
 
-  public class SG43
+  public class SG43 : Segmentgruppe
   {
     #region Felder für Segmente
 

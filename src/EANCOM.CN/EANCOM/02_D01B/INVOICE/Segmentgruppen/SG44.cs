@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen
 {
-  public class SG44
+  public class SG44 : Segmentgruppe
   {
     #region Felder für Segmente
 

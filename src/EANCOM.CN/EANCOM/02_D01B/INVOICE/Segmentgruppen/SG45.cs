@@ -5,7 +5,7 @@ using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
 
 namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen
 {
-  public class SG45
+  public class SG45 : Segmentgruppe
   {
     #region Felder für Segmente
 

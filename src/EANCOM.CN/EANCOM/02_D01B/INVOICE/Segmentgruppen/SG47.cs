@@ -7,7 +7,7 @@ using System.Collections.Generic;
 namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen
 {
 
-  public class SG47
+  public class SG47 : Segmentgruppe
   {
     #region Felder für Segmente
 

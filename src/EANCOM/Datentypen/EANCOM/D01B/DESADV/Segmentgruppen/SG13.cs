@@ -7,7 +7,7 @@ namespace Datentypen.EANCOM.D01B.DESADV.Segmentgruppen;
 /// <summary>
 /// Packstück
 /// </summary>
-public class SG13
+public class SG13 : Eancom.Segmentgruppe
 {
 	
 

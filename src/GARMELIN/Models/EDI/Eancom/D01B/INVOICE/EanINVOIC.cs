@@ -7,24 +7,27 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.INVOICE
 {
     public class EanINVOIC : EancomBase
     {
-        [Eancom(Wrapper = true)]
-        public List<MessageBody> Body { get; private set; } = new List<MessageBody>();
-
         [Eancom(Required = true)]
         public UNA UNA { get; set; }
 
         [Eancom(Required = true)]
         public UNB UNB { get; set; }
 
+        [Eancom(Wrapper = true)]
+        public List<MessageBody> Body { get; private set; } = new List<MessageBody>();
+
         [Eancom(Required = true)]
         public UNZ UNZ { get; set; }
 
         public void Read(string path)
         {
+            EanINVOIC read = new EancomReader<EanINVOIC>().Read(path);
+            (UNA, UNB, Body, UNZ) = (read.UNA, read.UNB, read.Body, read.UNZ);
         }
 
         public void Write()
         {
+            Tools.Output(ToString());
         }
 
         public override string ToString()
@@ -105,6 +108,9 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.INVOICE
         [Eancom(MaxOccurances = 9999999)]
         public List<SG26> SG26 { get; private set; } = new List<SG26>();
 
+        [Eancom(Required = true)]
+        public UNS UNS { get; set; }
+
         [Eancom(MaxOccurances = 10)]
         public List<CNT> Control { get; private set; } = new List<CNT>();
 
@@ -116,9 +122,6 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.INVOICE
 
         [Eancom(MaxOccurances = 15)]
         public List<SG53> SG53 { get; private set; } = new List<SG53>();
-
-        [Eancom(Required = true)]
-        public UNS UNS { get; set; }
 
         [Eancom(Required = true)]
         public UNT UNT { get; set; }

@@ -7,20 +7,22 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.ORDERS
 {
     public class EanORDERS : EancomBase
     {
-        [Eancom(Wrapper = true)]
-        public List<MessageBody> Body { get; private set; } = new List<MessageBody>();
-
         [Eancom(Required = true)]
         public UNA UNA { get; set; }
 
         [Eancom(Required = true)]
         public UNB UNB { get; set; }
 
+        [Eancom(Wrapper = true)]
+        public List<MessageBody> Body { get; private set; } = new List<MessageBody>();
+
         [Eancom(Required = true)]
         public UNZ UNZ { get; set; }
 
         public void Read(string path)
         {
+            EanORDERS read = new EancomReader<EanORDERS>().Read(path);
+            (UNA, UNB, Body, UNZ) = (read.UNA, read.UNB, read.Body, read.UNZ);
         }
 
         public override string ToString()
@@ -37,10 +39,10 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.ORDERS
         [Eancom(Required = true)]
         public BGM BGM { get; set; }
 
-        public PAI Zahlungsinstruktionen { get; set; }
-
         [Eancom(MaxOccurances = 35, Required = true)]
         public List<DTM> DatumUhrzeit { get; private set; } = new List<DTM>();
+
+        public PAI Zahlungsinstruktionen { get; set; }
 
         [Eancom(MaxOccurances = 5)]
         public List<ALI> ZusaetzlicheInfos { get; private set; } = new List<ALI>();
@@ -99,6 +101,8 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.ORDERS
         [Eancom(MaxOccurances = 200000)]
         public List<SG28> SG28 { get; private set; } = new List<SG28>();
 
+        public UNS UNS { get; set; }
+
         [Eancom(MaxOccurances = 99)]
         public List<MOA> Geldbetrag { get; private set; } = new List<MOA>();
 
@@ -107,8 +111,6 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.ORDERS
 
         [Eancom(MaxOccurances = 10)]
         public List<SG60> SG60 { get; private set; } = new List<SG60>();
-
-        public UNS UNS { get; set; }
 
         [Eancom(Required = true)]
         public UNT UNT { get; set; }

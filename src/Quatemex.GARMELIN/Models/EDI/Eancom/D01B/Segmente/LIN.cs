@@ -6,10 +6,10 @@ public class LIN : Segment, IReadableWritable
 {
     public string Positionsnummer { get; set; }
     public string HandlungsanforderungCode { get; set; }
-    public string EbeneNummer { get; set; }
-    public string UnterpositionsZuordnung { get; set; }
     public List<string> WarenLeistungsnummerID { get; private set; } = new List<string>();
     public List<string> UnterpositionsInformationen { get; private set; } = new List<string>();
+    public string EbeneNummer { get; set; }
+    public string UnterpositionsZuordnung { get; set; }
     
     public LIN()
     {

@@ -22,6 +22,8 @@ public class LOC : Segment, IReadableWritable
 
     public override void Init()
     {
+        ZugehoerigerOrtID_1 = new List<string>();
+        ZugehoerigerOrtID_2 = new List<string>();
     }
 
     public void Read(string content)

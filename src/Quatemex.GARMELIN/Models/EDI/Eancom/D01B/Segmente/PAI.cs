@@ -4,7 +4,7 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente;
 
 public class PAI : Segment, IReadableWritable
 {
-    public List<string> Zahlungseinzelheiten;
+    public List<string> Zahlungseinzelheiten { get; private set; }
 
     public PAI()
     {

@@ -14,7 +14,6 @@ public class MessageBody : EancomWrapper {
     public UNH UNH { get; set; }
     [Eancom(Required = true)]
     public BGM BGM { get; set; }
-    public UNT UNT { get; set; }
     
     public override string ToString()
     {
@@ -51,6 +50,7 @@ public class MessageBody : EancomWrapper {
     public List<SG10> SG10 { get; private set; } = new List<SG10>();
     [Eancom(MaxOccurances = 5)]
     public List<CNT> Control { get; private set; } = new List<CNT>();
+    public UNT UNT { get; set; }
     
     #endregion
 }
