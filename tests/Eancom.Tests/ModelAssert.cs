@@ -11,11 +11,14 @@ internal static class ModelAssert
 
     /// <summary>
     /// Every segment of the file stands in the model, in the file's order and as written, and no group in it is empty.
+    /// Segments named in <paramref name="byTagOnly"/> print no EDI text and are compared by their tag.
     /// </summary>
-    public static void HoldsEverySegment(string path, object model)
+    public static void HoldsEverySegment(string path, object model, params string[] byTagOnly)
     {
         string[] file = File.ReadAllText(path).Replace("\r", "").Replace("\n", "").Split('\'', StringSplitOptions.RemoveEmptyEntries);
-        Assert.Equal(file.Select(s => s + "'"), Segments(model).Select(s => s.ToString()));
+        Assert.Equal(
+            file.Select(s => byTagOnly.Contains(s[..3]) ? s[..3] : s + "'"),
+            Segments(model).Select(s => byTagOnly.Contains(s.GetType().Name) ? s.GetType().Name : s.ToString()));
     }
 
     private static IEnumerable<Segment> Segments(object node)

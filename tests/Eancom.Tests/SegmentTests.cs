@@ -22,6 +22,12 @@ public class SegmentTests
 
         Assert.Equal(new[] { "Meier ?+ Sohn", "Halle?:West" }, nad.NameUndAnschrift);
         Assert.Equal("NAD+SU+4012345000016::9+Meier ?+ Sohn:Halle?:West'", nad.ToString());
+
+        var unb = new Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente.UNB("UNB+UNOA:2+MEIER?+SOHN:14+4098765000006:14+951012:1030+IC9301");
+        Assert.Equal("UNOA:2", unb.Kennzeichner);
+        Assert.Equal("MEIER?+SOHN:14", unb.Sender);
+        Assert.Equal("4098765000006:14", unb.Empfaenger);
+        Assert.Equal("IC9301", unb.DatenAustauchreferenz);
     }
 
     [Fact]

@@ -10,6 +10,8 @@ namespace Datentypen.EANCOM.D93A.ORDERS.Segmentgruppen
 	// ********************************************************************************
 	public class SG25 : Segmentgruppe
 	{
+		public LIN Positionsdaten { get; set; }
+
 		[Eancom(MaxOccurances = 25)]
 		public List<PIA> ProduktIdentifikation { get; private set; } = [];
 
@@ -44,8 +46,6 @@ namespace Datentypen.EANCOM.D93A.ORDERS.Segmentgruppen
 		public List<FTX> FreierText { get; private set; } = [];
 
 		// ********************************************************************************
-		public LIN Positionsdaten { get; set; }
-
 		public QVR Mengenvarianten { get; set; }
 
 		public DOC Dokumentendetails { get; set; }

@@ -10,12 +10,12 @@ namespace Datentypen.EANCOM.D93A.ORDERS.Segmentgruppen
 	// ********************************************************************************
 	public class SG26 : Segmentgruppe
 	{
+		public PAT Zahlungsbedingungen { get; set; }
+
 		[Eancom(MaxOccurances = 5)]
 		public List<DTM> DatumUhrzeit { get; private set; } = [];
 
 		// ********************************************************************************
-		public PAT Zahlungsbedingungen { get; set; }
-
 		public PCD Prozentangaben { get; set; }
 
 		public MOA Geldangaben { get; set; }

@@ -10,9 +10,6 @@ namespace Datentypen.EANCOM.D93A.ORDERS.Segmentgruppen
 	// ********************************************************************************
 	public class SG27 : Segmentgruppe
 	{
-		[Eancom(MaxOccurances = 5)]
-		public List<DTM> DatumUhrzeit { get; private set; } = [];
-
 		// ********************************************************************************
 		public PRI Preisangaben { get; set; }
 
@@ -21,6 +18,9 @@ namespace Datentypen.EANCOM.D93A.ORDERS.Segmentgruppen
 		public API Preisinformationen { get; set; }
 
 		public RNG Rangedetails { get; set; }
+
+		[Eancom(MaxOccurances = 5)]
+		public List<DTM> DatumUhrzeit { get; private set; } = [];
 
 		public override string ToString()
 		{

@@ -10,6 +10,8 @@ namespace Datentypen.EANCOM.D93A.ORDERS.Segmentgruppen
 	// ********************************************************************************
 	public class SG29 : Segmentgruppe
 	{
+		public PAC Paket { get; set; }
+
 		[Eancom(MaxOccurances = 5)]
 		public List<MEA> Massangaben { get; private set; } = [];
 
@@ -20,8 +22,6 @@ namespace Datentypen.EANCOM.D93A.ORDERS.Segmentgruppen
 		public List<DTM> DatumUhrzeit { get; private set; } = [];
 
 		// ********************************************************************************
-		public PAC Paket { get; set; }
-
 		[Eancom(MaxOccurances = 5)]
 		public List<SG31> SG31 { get; private set; } = [];
 

@@ -10,6 +10,10 @@ namespace Datentypen.EANCOM.D93A.ORDERS.Segmentgruppen
 	// ********************************************************************************
 	public class SG31 : Segmentgruppe
 	{
+		public PCI Paketidentifikation { get; set; }
+
+		public RFF Referenzangaben { get; set; }
+
 		[Eancom(MaxOccurances = 5)]
 		public List<DTM> DatumUhrzeit { get; private set; } = [];
 
@@ -17,10 +21,6 @@ namespace Datentypen.EANCOM.D93A.ORDERS.Segmentgruppen
 		public List<GIN> Alkohol { get; private set; } = [];
 
 		// ********************************************************************************
-		public PCI Paketidentifikation { get; set; }
-
-		public RFF Referenzangaben { get; set; }
-
 		public override string ToString()
 		{
 			return Tools.MemberwiseToString(this);

@@ -10,13 +10,13 @@ namespace Datentypen.EANCOM.D93A.ORDERS.Segmentgruppen
 	// ********************************************************************************
 	public class SG32 : Segmentgruppe
 	{
-		[Eancom(MaxOccurances = 5)]
-		public List<DTM> DatumUhrzeit { get; private set; } = [];
-
 		// ********************************************************************************
 		public LOC Lokalisation { get; set; }
 
 		public QTY Mengenangaben { get; set; }
+
+		[Eancom(MaxOccurances = 5)]
+		public List<DTM> DatumUhrzeit { get; private set; } = [];
 
 		public override string ToString()
 		{

@@ -10,13 +10,13 @@ namespace Datentypen.EANCOM.D93A.ORDERS.Segmentgruppen
 	// ********************************************************************************
 	public class SG33 : Segmentgruppe
 	{
-		[Eancom(MaxOccurances = 5)]
-		public List<LOC> Lokalisierung { get; private set; } = [];
-
 		// ********************************************************************************
 		public TAX Steuerangaben { get; set; }
 
 		public MOA Geldangaben { get; set; }
+
+		[Eancom(MaxOccurances = 5)]
+		public List<LOC> Lokalisierung { get; private set; } = [];
 
 		public override string ToString()
 		{

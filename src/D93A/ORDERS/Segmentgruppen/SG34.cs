@@ -10,6 +10,8 @@ namespace Datentypen.EANCOM.D93A.ORDERS.Segmentgruppen
 	// ********************************************************************************
 	public class SG34 : Segmentgruppe
 	{
+		public NAD NameUndAdresse { get; set; }
+
 		[Eancom(MaxOccurances = 5)]
 		public List<LOC> Lokalisierung { get; private set; } = [];
 
@@ -23,8 +25,6 @@ namespace Datentypen.EANCOM.D93A.ORDERS.Segmentgruppen
 		public List<SG37> SG37 { get; private set; } = [];
 
 		// ********************************************************************************
-		public NAD NameUndAdresse { get; set; }
-
 		public override string ToString()
 		{
 			return Tools.MemberwiseToString(this);

@@ -10,12 +10,12 @@ namespace Datentypen.EANCOM.D93A.ORDERS.Segmentgruppen
 	// ********************************************************************************
 	public class SG35 : Segmentgruppe
 	{
+		public RFF Referenzangaben { get; set; }
+
 		[Eancom(MaxOccurances = 5)]
 		public List<DTM> DatumUhrzeit { get; private set; } = [];
 
 		// ********************************************************************************
-		public RFF Referenzangaben { get; set; }
-
 		public override string ToString()
 		{
 			return Tools.MemberwiseToString(this);

@@ -10,12 +10,12 @@ namespace Datentypen.EANCOM.D93A.ORDERS.Segmentgruppen
 	// ********************************************************************************
 	public class SG36 : Segmentgruppe
 	{
+		public DOC Dokumentendetails { get; set; }
+
 		[Eancom(MaxOccurances = 5)]
 		public List<DTM> DatumUhrzeit { get; private set; } = [];
 
 		// ********************************************************************************
-		public DOC Dokumentendetails { get; set; }
-
 		public override string ToString()
 		{
 			return Tools.MemberwiseToString(this);

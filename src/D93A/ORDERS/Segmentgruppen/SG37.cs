@@ -10,12 +10,12 @@ namespace Datentypen.EANCOM.D93A.ORDERS.Segmentgruppen
 	// ********************************************************************************
 	public class SG37 : Segmentgruppe
 	{
+		public CTA Kontaktinformationen { get; set; }
+
 		[Eancom(MaxOccurances = 5)]
 		public List<COM> Kommunikation { get; private set; } = [];
 
 		// ********************************************************************************
-		public CTA Kontaktinformationen { get; set; }
-
 		public override string ToString()
 		{
 			return Tools.MemberwiseToString(this);

@@ -10,12 +10,12 @@ namespace Datentypen.EANCOM.D93A.ORDERS.Segmentgruppen
 	// ********************************************************************************
 	public class SG44 : Segmentgruppe
 	{
+		public TDT Transporteinzelheiten { get; set; }
+
 		[Eancom(MaxOccurances = 10)]
 		public List<SG45> SG45 { get; private set; } = [];
 
 		// ********************************************************************************
-		public TDT Transporteinzelheiten { get; set; }
-
 		public override string ToString()
 		{
 			return Tools.MemberwiseToString(this);

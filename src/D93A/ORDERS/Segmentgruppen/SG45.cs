@@ -10,12 +10,12 @@ namespace Datentypen.EANCOM.D93A.ORDERS.Segmentgruppen
 	// ********************************************************************************
 	public class SG45 : Segmentgruppe
 	{
+		public LOC Lokalisation { get; set; }
+
 		[Eancom(MaxOccurances = 5)]
 		public List<DTM> DatumUhrzeit { get; private set; } = [];
 
 		// ********************************************************************************
-		public LOC Lokalisation { get; set; }
-
 		public override string ToString()
 		{
 			return Tools.MemberwiseToString(this);

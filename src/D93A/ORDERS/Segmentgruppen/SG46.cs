@@ -10,12 +10,12 @@ namespace Datentypen.EANCOM.D93A.ORDERS.Segmentgruppen
 	// ********************************************************************************
 	public class SG46 : Segmentgruppe
 	{
+		public TOD Transportbedingungen { get; set; }
+
 		[Eancom(MaxOccurances = 2)]
 		public List<LOC> Lokalisation { get; private set; } = [];
 
 		// ********************************************************************************
-		public TOD Transportbedingungen { get; set; }
-
 		public override string ToString()
 		{
 			return Tools.MemberwiseToString(this);

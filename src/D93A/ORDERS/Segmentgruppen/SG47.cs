@@ -10,6 +10,8 @@ namespace Datentypen.EANCOM.D93A.ORDERS.Segmentgruppen
 	// ********************************************************************************
 	public class SG47 : Segmentgruppe
 	{
+		public EQD Equipmentdetails { get; set; }
+
 		[Eancom(MaxOccurances = 5)]
 		public List<HAN> Handling { get; private set; } = [];
 
@@ -20,8 +22,6 @@ namespace Datentypen.EANCOM.D93A.ORDERS.Segmentgruppen
 		public List<FTX> FreierText { get; private set; } = [];
 
 		// ********************************************************************************
-		public EQD Equipmentdetails { get; set; }
-
 		public override string ToString()
 		{
 			return Tools.MemberwiseToString(this);

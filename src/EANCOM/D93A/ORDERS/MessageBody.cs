@@ -11,11 +11,11 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.ORDERS
 
         [Eancom(Required = true)] public UNH UNH { get; set; }
         [Eancom(Required = true)] public BGM BGM { get; set; }
-        public PAI PAI { get; set; }
-        public IMD IMD { get; set; }
 
         [Eancom(MaxOccurances = 35)] public List<DTM> DTM { get; private set; } = new System.Collections.Generic.List<DTM>();
+        public PAI PAI { get; set; }
         [Eancom(MaxOccurances = 5)] public List<ALI> ALI { get; private set; } = new System.Collections.Generic.List<ALI>();
+        public IMD IMD { get; set; }
         [Eancom(MaxOccurances = 5)] public List<FTX> FTX { get; private set; } = new System.Collections.Generic.List<FTX>();
         [Eancom(MaxOccurances = 10)] public List<SG01> SG01 { get; private set; } = new System.Collections.Generic.List<SG01>();
         [Eancom(MaxOccurances = 20)] public List<SG02> SG02 { get; private set; } = new System.Collections.Generic.List<SG02>();
@@ -31,11 +31,11 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.ORDERS
         [Eancom(MaxOccurances = 15)] public List<SG18> SG18 { get; private set; } = new System.Collections.Generic.List<SG18>();
         [Eancom(MaxOccurances = 100)] public List<SG24> SG24 { get; private set; } = new System.Collections.Generic.List<SG24>();
         [Eancom(MaxOccurances = 200000)] public List<SG25> SG25 { get; private set; } = new System.Collections.Generic.List<SG25>();
+        [Eancom(Required = true)] public UNS UNS { get; set; }
         [Eancom(MaxOccurances = 12)] public List<MOA> Geldangaben { get; private set; } = new System.Collections.Generic.List<MOA>();
         [Eancom(MaxOccurances = 10)] public List<CNT> Control { get; private set; } = new System.Collections.Generic.List<CNT>();
         [Eancom(MaxOccurances = 10)] public List<SG51> SG51 { get; private set; } = new System.Collections.Generic.List<SG51>();
 
-        [Eancom(Required = true)] public UNS UNS { get; set; }
         [Eancom(Required = true)] public UNT UNT { get; set; }
 
         public override string ToString() => MemberwiseToString(this);

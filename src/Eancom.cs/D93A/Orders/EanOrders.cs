@@ -21,7 +21,8 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.ORDERS
 
         public void Read(string path)
         {
-            return;
+            EanORDERS read = new EancomReader<EanORDERS>().Read(path);
+            (UNA, UNB, Body, UNZ) = (read.UNA, read.UNB, read.Body, read.UNZ);
         }
         public override string ToString() { return Tools.MemberwiseToString(this); }
     }

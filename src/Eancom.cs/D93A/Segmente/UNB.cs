@@ -58,8 +58,8 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
                 Sender = werte[1];                                  
                 Empfaenger = werte[2];                               
                 Datum = werte[3];                                    
-                GueltigkeitdesSchlüssels = werte[4];                  
-                DatenAustauchreferenz = werte[5];                     
+                DatenAustauchreferenz = werte[4];                     
+                GueltigkeitdesSchlüssels = werte[5];                  
                 GeschaeftsArt = werte[7];                              
                 AntwortAnfordeung = werte[8];                         
                 Mitteilungkennzeichen = werte[9];                      

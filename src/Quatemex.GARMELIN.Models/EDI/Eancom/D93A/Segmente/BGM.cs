@@ -5,9 +5,9 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
 {
     public class BGM : Segment, IReadableWritable
     {
-        public string DokumentenNummer { get; set; }
-
         public List<string> Dokumentenname { get; private set; } = new List<string>();
+
+        public string DokumentenNummer { get; set; }
 
         #region BMECAT
         public string Nachrichtenfunktion { get; set; }
