@@ -6,10 +6,10 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D07A.Segmente
 {
     public class BGM : Segment, IReadableWritable
     {
-        public string Nachrichtenfunktion { get; set; }
-        public string AntwortTyp { get; set; }
         public List<string> Dokumentenname { get; private set; } = new System.Collections.Generic.List<string>();
         public List<string> DokumentenIdentifier { get; private set; } = new System.Collections.Generic.List<string>();
+        public string Nachrichtenfunktion { get; set; }
+        public string AntwortTyp { get; set; }
 
         public BGM()
         {

@@ -8,6 +8,8 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D07A.Segmente
     {
         public string Identifier { get; set; }
 
+        public List<string> Zahlungsbedingungen { get; private set; } = new();
+
         public string ReferenzCode { get; set; }
 
         public string Zeitcode { get; set; }
@@ -15,8 +17,6 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D07A.Segmente
         public string ZeitraumCode { get; set; }
 
         public string ZeitraumMenge { get; set; }
-
-        public List<string> Zahlungsbedingungen { get; private set; } = new();
 
         public PYT() { }
 
