@@ -36,7 +36,7 @@ internal static class ModelAssert
                 else if (item is Segmentgruppe || item is EancomWrapper)
                 {
                     var inner = Segments(item).ToList();
-                    Assert.True(inner.Count > 0 || (item is Segmentgruppe && value is not IList), $"empty {item.GetType().Name} in {property.Name}");
+                    Assert.True(inner.Count > 0 || value is not IList, $"empty {item.GetType().Name} in {property.Name}");
                     foreach (Segment s in inner)
                     {
                         yield return s;

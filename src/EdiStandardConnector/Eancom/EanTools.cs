@@ -16,18 +16,14 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom
         /// <param name="content">EDI-String der der konvertiert werden soll, mit Segmentbezeichner</param>
         public static void AssignValues(object that, string content)
         {
-            string placeholder = "@#pl";
             string placeholder2 = "@#dp";
 
-            content = content.Substring(4);
-            content = content.Replace($"{UNA.ReleaseIndicator}{UNA.ElementSeperator}", placeholder);
-            string[] split = content.Split(UNA.ElementSeperator);
+            string[] split = Split(content, UNA.ElementSeperator);
             PropertyInfo[] pi = that.GetType().GetProperties();
             for (int i = 0; i < split.Length; i++)
             {
                 try
                 {
-                    split[i] = split[i].Replace(placeholder, $"{UNA.ReleaseIndicator}{UNA.ElementSeperator}");
                     if (pi[i].PropertyType != typeof(string) && typeof(IEnumerable).IsAssignableFrom(pi[i].PropertyType))
                     {
                         split[i] = split[i].Replace($"{UNA.ReleaseIndicator}{UNA.ComponentSeperator}", placeholder2);
