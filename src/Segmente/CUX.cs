@@ -12,30 +12,30 @@ public class CUX : Segment, IReadableWritable
     #region Public Properties
 
     /// <summary>
-    ///     Wechselkurs
-    /// </summary>
-    [ECode(1, EF.Conditional)]
-    public string? Wechselkurs { get; set; }
-
-    /// <summary>
-    ///     Waehrungskurs
-    /// </summary>
-    [ECode(0, EF.Conditional)]
-    public string? Waehrungskurs { get; set; }
-
-    /// <summary>
     ///     Einzelheiten
     /// </summary>
-    [ECode(2, EF.Conditional)]
+    [ECode(0, EF.Conditional)]
     [EMax(5)]
     public List<string> Einzelheiten { get; private set; } = [];
 
     /// <summary>
     ///     Details dazu
     /// </summary>
-    [ECode(3, EF.Conditional)]
+    [ECode(1, EF.Conditional)]
     [EMax(35)]
     public List<string> Details { get; private set; } = [];
+
+    /// <summary>
+    ///     Wechselkurs
+    /// </summary>
+    [ECode(2, EF.Conditional)]
+    public string? Wechselkurs { get; set; }
+
+    /// <summary>
+    ///     Waehrungskurs
+    /// </summary>
+    [ECode(3, EF.Conditional)]
+    public string? Waehrungskurs { get; set; }
 
     #endregion
 

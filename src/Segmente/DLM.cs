@@ -18,12 +18,6 @@ public class DLM : Segment, IReadableWritable
     public string? BackOrder { get; set; }
 
     /// <summary>
-    ///     Substitutions-Code
-    /// </summary>
-    [ECode(2, EF.Conditional)]
-    public string? Substitution { get; set; }
-
-    /// <summary>
     ///     Instruktional-Code
     /// </summary>
     [ECode(1, EF.Conditional)]
@@ -33,9 +27,15 @@ public class DLM : Segment, IReadableWritable
     /// <summary>
     ///     Besondere Dienstleistung Code
     /// </summary>
-    [ECode(3, EF.Conditional)]
+    [ECode(2, EF.Conditional)]
     [EMax(6)]
     public List<string> BesondereDienste { get; private set; } = [];
+
+    /// <summary>
+    ///     Substitutions-Code
+    /// </summary>
+    [ECode(3, EF.Conditional)]
+    public string? Substitution { get; set; }
 
     #endregion
 

@@ -12,24 +12,6 @@ public class DOC : Segment, IReadableWritable
     #region Public Properties
 
     /// <summary>
-    ///     Qualifier Kommunikationskanal
-    /// </summary>
-    [ECode(3, EF.Conditional)]
-    public string? Kommunikationskanal { get; set; }
-
-    /// <summary>
-    ///     Anzahl Kopien
-    /// </summary>
-    [ECode(1, EF.Conditional)]
-    public string? BenoetigteKopien { get; set; }
-
-    /// <summary>
-    ///     Anzahl Originale
-    /// </summary>
-    [ECode(2, EF.Conditional)]
-    public string? BenoetigteOriginale { get; set; }
-
-    /// <summary>
     ///     Selbst gewaehlte Bezeichnung(en)
     /// </summary>
     [ECode(0, EF.Mandatory)]
@@ -39,9 +21,27 @@ public class DOC : Segment, IReadableWritable
     /// <summary>
     ///     Sprache/datentraeger
     /// </summary>
-    [ECode(3, EF.Conditional)]
+    [ECode(1, EF.Conditional)]
     [EMax(3)]
     public List<string> Details { get; private set; } = [];
+
+    /// <summary>
+    ///     Qualifier Kommunikationskanal
+    /// </summary>
+    [ECode(2, EF.Conditional)]
+    public string? Kommunikationskanal { get; set; }
+
+    /// <summary>
+    ///     Anzahl Kopien
+    /// </summary>
+    [ECode(3, EF.Conditional)]
+    public string? BenoetigteKopien { get; set; }
+
+    /// <summary>
+    ///     Anzahl Originale
+    /// </summary>
+    [ECode(4, EF.Conditional)]
+    public string? BenoetigteOriginale { get; set; }
 
     #endregion
 

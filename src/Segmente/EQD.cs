@@ -18,6 +18,20 @@ public class EQD : Segment, IReadableWritable
     public string? Qualifier { get; set; }
 
     /// <summary>
+    ///     Ausruestungsbetreiber
+    /// </summary>
+    [ECode(1, EF.Conditional)]
+    [EMax(5)]
+    public List<string> Ausruestungsidentifikation { get; private set; } = [];
+
+    /// <summary>
+    ///     Groesse/typ
+    /// </summary>
+    [ECode(2, EF.Conditional)]
+    [EMax(3)]
+    public List<string> GroesseUndTyp { get; private set; } = [];
+
+    /// <summary>
     ///     Lieferant
     /// </summary>
     [ECode(3, EF.Conditional)]
@@ -34,20 +48,6 @@ public class EQD : Segment, IReadableWritable
     /// </summary>
     [ECode(5, EF.Conditional)]
     public string? VollLeerIndikator { get; set; }
-
-    /// <summary>
-    ///     Ausruestungsbetreiber
-    /// </summary>
-    [ECode(1, EF.Conditional)]
-    [EMax(5)]
-    public List<string> Ausruestungsidentifikation { get; private set; } = [];
-
-    /// <summary>
-    ///     Groesse/typ
-    /// </summary>
-    [ECode(2, EF.Conditional)]
-    [EMax(3)]
-    public List<string> GroesseUndTyp { get; private set; } = [];
 
     #endregion
 

@@ -18,24 +18,24 @@ public class FII : Segment, IReadableWritable
     public string? Qualifier { get; set; }
 
     /// <summary>
-    ///     Laenderkennzeichen
-    /// </summary>
-    [ECode(4, EF.Conditional)]
-    public string? Land { get; set; }
-
-    /// <summary>
     ///     Kontonummer
     /// </summary>
-    [ECode(2, EF.Conditional)]
+    [ECode(1, EF.Conditional)]
     [EMax(11)]
     public List<string> Konto { get; private set; } = [];
 
     /// <summary>
     ///     Bank Information
     /// </summary>
-    [ECode(3, EF.Conditional)]
+    [ECode(2, EF.Conditional)]
     [EMax(11)]
     public List<string> Bank { get; private set; } = [];
+
+    /// <summary>
+    ///     Laenderkennzeichen
+    /// </summary>
+    [ECode(3, EF.Conditional)]
+    public string? Land { get; set; }
 
     #endregion
 

@@ -31,23 +31,23 @@ public class FTX : Segment, IReadableWritable
     public List<string> Textreferenz { get; private set; } = [];
 
     /// <summary>
+    ///     Text
+    /// </summary>
+    [ECode(3, EF.Mandatory)]
+    [EMax(5)]
+    public List<string> Text { get; private set; } = [];
+
+    /// <summary>
     ///     Sprache
     /// </summary>
-    [ECode(3, EF.Conditional)]
+    [ECode(4, EF.Conditional)]
     public string? Sprachcode { get; set; }
 
     /// <summary>
     ///     Textformat
     /// </summary>
-    [ECode(4, EF.Conditional)]
+    [ECode(5, EF.Conditional)]
     public string? TextformatCode { get; set; }
-
-    /// <summary>
-    ///     Text
-    /// </summary>
-    [ECode(5, EF.Mandatory)]
-    [EMax(5)]
-    public List<string> Text { get; private set; } = [];
 
     #endregion
 

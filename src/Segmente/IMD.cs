@@ -24,17 +24,17 @@ public class IMD : Segment, IReadableWritable
     public string? ProduktCode { get; set; }
 
     /// <summary>
-    ///     Charakter
-    /// </summary>
-    [ECode(2, EF.Conditional)]
-    public string? Indikator { get; set; }
-
-    /// <summary>
     ///     Beschreibung
     /// </summary>
-    [ECode(3, EF.Mandatory)]
+    [ECode(2, EF.Mandatory)]
     [EMax(9)]
     public List<string> Positionsbeschreibung { get; private set; } = [];
+
+    /// <summary>
+    ///     Charakter
+    /// </summary>
+    [ECode(3, EF.Conditional)]
+    public string? Indikator { get; set; }
 
     #endregion
 

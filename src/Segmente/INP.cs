@@ -12,12 +12,6 @@ public class INP : Segment, IReadableWritable
     #region Public Properties
 
     /// <summary>
-    ///     Anforderungscode
-    /// </summary>
-    [ECode(2, EF.Conditional)]
-    public string? Anforderungscode { get; set; }
-
-    /// <summary>
     ///     Parteien-Identifikations-Details
     /// </summary>
     [ECode(0, EF.Mandatory)]
@@ -34,9 +28,15 @@ public class INP : Segment, IReadableWritable
     /// <summary>
     ///     Status
     /// </summary>
-    [ECode(3, EF.Conditional)]
+    [ECode(2, EF.Conditional)]
     [EMax(4)]
     public List<string> Status { get; private set; } = [];
+
+    /// <summary>
+    ///     Anforderungscode
+    /// </summary>
+    [ECode(3, EF.Conditional)]
+    public string? Anforderungscode { get; set; }
 
     #endregion
 

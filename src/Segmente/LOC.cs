@@ -18,12 +18,6 @@ public class LOC : Segment, IReadableWritable
     public string? Qualifier { get; set; }
 
     /// <summary>
-    ///     Relation
-    /// </summary>
-    [ECode(2, EF.Conditional)]
-    public string? Relation { get; set; }
-
-    /// <summary>
     ///     Identifikation
     /// </summary>
     [ECode(1, EF.Conditional)]
@@ -33,16 +27,22 @@ public class LOC : Segment, IReadableWritable
     /// <summary>
     ///     Standortinfos 1
     /// </summary>
-    [ECode(3, EF.Conditional)]
+    [ECode(2, EF.Conditional)]
     [EMax(3)]
     public List<string> Standordinfos1 { get; private set; } = [];
 
     /// <summary>
     ///     Standortinfos 2
     /// </summary>
-    [ECode(4, EF.Conditional)]
+    [ECode(3, EF.Conditional)]
     [EMax(2)]
     public List<string> Standordinfos2 { get; private set; } = [];
+
+    /// <summary>
+    ///     Relation
+    /// </summary>
+    [ECode(4, EF.Conditional)]
+    public string? Relation { get; set; }
 
     #endregion
 

@@ -18,12 +18,6 @@ public class MEA : Segment, IReadableWritable
     public string? Qualifier { get; set; }
 
     /// <summary>
-    ///     Lage/offener-Teil
-    /// </summary>
-    [ECode(4, EF.Conditional)]
-    public string? LayerIndikator { get; set; }
-
-    /// <summary>
     ///     Abmessungen Details
     /// </summary>
     [ECode(1, EF.Conditional)]
@@ -33,9 +27,15 @@ public class MEA : Segment, IReadableWritable
     /// <summary>
     ///     Einheit der Messung
     /// </summary>
-    [ECode(3, EF.Conditional)]
+    [ECode(2, EF.Conditional)]
     [EMax(3)]
     public List<string> EinheitInfo { get; private set; } = [];
+
+    /// <summary>
+    ///     Lage/offener-Teil
+    /// </summary>
+    [ECode(3, EF.Conditional)]
+    public string? LayerIndikator { get; set; }
 
     #endregion
 

@@ -32,42 +32,42 @@ public class NAD : Segment, IReadableWritable
     public List<string> NameUndAnschrift { get; private set; } = [];
 
     /// <summary>
-    ///     Ort
+    ///     Kommunikationsrouting
     /// </summary>
     [ECode(3, EF.Conditional)]
+    [EMax(3)]
+    public List<string> Teilnehmername { get; private set; } = [];
+
+    /// <summary>
+    ///     Strasse/postfach
+    /// </summary>
+    [ECode(4, EF.Conditional)]
+    [EMax(3)]
+    public List<string> StrasseUndPostfach { get; private set; } = [];
+
+    /// <summary>
+    ///     Ort
+    /// </summary>
+    [ECode(5, EF.Conditional)]
     public string? Stadt { get; set; }
 
     /// <summary>
     ///     Bezirk
     /// </summary>
-    [ECode(4, EF.Conditional)]
+    [ECode(6, EF.Conditional)]
     public string? Bezirk { get; set; }
-
-    /// <summary>
-    ///     Kommunikationsrouting
-    /// </summary>
-    [ECode(5, EF.Conditional)]
-    [EMax(3)]
-    public List<string> Teilnehmername { get; private set; } = [];
 
     /// <summary>
     ///     Postleitzahl
     /// </summary>
-    [ECode(6, EF.Conditional)]
+    [ECode(7, EF.Conditional)]
     public string? PLZ { get; set; }
 
     /// <summary>
     ///     Laenderkennzeichen
     /// </summary>
-    [ECode(7, EF.Conditional)]
-    public string? Laenderkennzeichen { get; set; }
-
-    /// <summary>
-    ///     Strasse/postfach
-    /// </summary>
     [ECode(8, EF.Conditional)]
-    [EMax(3)]
-    public List<string> StrasseUndPostfach { get; private set; } = [];
+    public string? Laenderkennzeichen { get; set; }
 
     #endregion
 

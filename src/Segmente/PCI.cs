@@ -18,17 +18,17 @@ public class PCI : Segment, IReadableWritable
     public string? MarkingInstructions { get; set; }
 
     /// <summary>
-    ///     Flag Markierung
-    /// </summary>
-    [ECode(2, EF.Conditional)]
-    public string? Status { get; set; }
-
-    /// <summary>
     ///     Markierung
     /// </summary>
     [ECode(1, EF.Conditional)]
     [EMax(35)]
     public List<string> Marken { get; private set; } = [];
+
+    /// <summary>
+    ///     Flag Markierung
+    /// </summary>
+    [ECode(2, EF.Conditional)]
+    public string? Status { get; set; }
 
     /// <summary>
     ///     Typ

@@ -12,17 +12,17 @@ public class PRI : Segment, IReadableWritable
     #region Public Properties
 
     /// <summary>
-    ///     Position-Preisaenderungs-Code
-    /// </summary>
-    [ECode(0, EF.Conditional)]
-    public string? UnterpositionPreisaenderung { get; set; }
-
-    /// <summary>
     ///     Preisinformation
     /// </summary>
-    [ECode(1, EF.Mandatory)]
+    [ECode(0, EF.Mandatory)]
     [EMax(5)]
     public List<string> Preisinformationen { get; private set; } = [];
+
+    /// <summary>
+    ///     Position-Preisaenderungs-Code
+    /// </summary>
+    [ECode(1, EF.Conditional)]
+    public string? UnterpositionPreisaenderung { get; set; }
 
     #endregion
 

@@ -12,17 +12,17 @@ public class QVR : Segment, IReadableWritable
     #region Public Properties
 
     /// <summary>
-    ///     Diskrepanz
-    /// </summary>
-    [ECode(0, EF.Mandatory)]
-    public string? Diskrepanz { get; set; }
-
-    /// <summary>
     ///     Detail der Mengendifferenz
     /// </summary>
-    [ECode(1, EF.Mandatory)]
+    [ECode(0, EF.Mandatory)]
     [EMax(7)]
     public List<string> Mengendifferenz { get; private set; } = [];
+
+    /// <summary>
+    ///     Diskrepanz
+    /// </summary>
+    [ECode(1, EF.Mandatory)]
+    public string? Diskrepanz { get; set; }
 
     /// <summary>
     ///     Detail der Aenderung begruendung

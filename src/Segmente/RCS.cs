@@ -18,17 +18,17 @@ public class RCS : Segment, IReadableWritable
     public string? Qualifier { get; set; }
 
     /// <summary>
-    ///     Antwortcode
-    /// </summary>
-    [ECode(2, EF.Conditional)]
-    public string? Notifikation { get; set; }
-
-    /// <summary>
     ///     Konditionsantwort
     /// </summary>
     [ECode(1, EF.Conditional)]
     [EMax(10)]
     public List<string> Konditionen { get; private set; } = [];
+
+    /// <summary>
+    ///     Antwortcode
+    /// </summary>
+    [ECode(2, EF.Conditional)]
+    public string? Notifikation { get; set; }
 
     #endregion
 

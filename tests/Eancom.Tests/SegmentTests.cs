@@ -1,5 +1,7 @@
 using Quatemex.GARMELIN.Models.EDI.Eancom.D96A.Segmente;
 using Xunit;
+using D01B = Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente;
+using D93A = Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente;
 
 namespace Eancom.Tests;
 
@@ -13,6 +15,48 @@ public class SegmentTests
         Assert.Equal("BY", nad.Qualifier);
         Assert.Equal(new[] { "4012345000009", "", "9" }, nad.Partner);
         Assert.Equal("NAD+BY+4012345000009::9'", nad.ToString());
+    }
+
+    [Fact]
+    public void EachElementStandsUnderItsOwnName()
+    {
+        var nad = PrintsBack<NAD>("NAD+BY+4012345000009::9+Muster GmbH:Einkauf+Muster GmbH+Hauptstr 1+Berlin+BE+10115+DE");
+        Assert.Equal(new[] { "Muster GmbH", "Einkauf" }, nad.NameUndAnschrift);
+        Assert.Equal(new[] { "Muster GmbH" }, nad.Teilnehmername);
+        Assert.Equal(new[] { "Hauptstr 1" }, nad.StrasseUndPostfach);
+        Assert.Equal(("Berlin", "BE", "10115", "DE"), (nad.Stadt, nad.Bezirk, nad.PLZ, nad.Laenderkennzeichen));
+
+        var pri = PrintsBack<PRI>("PRI+AAA:12.50+A");
+        Assert.Equal(new[] { "AAA", "12.50" }, pri.Preisinformationen);
+        Assert.Equal("A", pri.UnterpositionPreisaenderung);
+
+        var ftx = PrintsBack<FTX>("FTX+AAI+1+001::9+Bitte anliefern:Tor 3+DE");
+        Assert.Equal(new[] { "Bitte anliefern", "Tor 3" }, ftx.Text);
+        Assert.Equal("DE", ftx.Sprachcode);
+
+        var tax = PrintsBack<D01B.TAX>("TAX+7+VAT::9+4711+1000.00+:::19+S+DE123456789+1");
+        Assert.Equal(new[] { "VAT", "", "9" }, tax.TaxArt);
+        Assert.Equal(new[] { "4711" }, tax.VerrechnungseinzelheitenTax);
+        Assert.Equal("1000.00", tax.TaxVeranlagungsbasis);
+        Assert.Equal(new[] { "", "", "", "19" }, tax.Tax);
+        Assert.Equal(("S", "DE123456789", "1"), (tax.TaxKategorieCode, tax.Steuernummer, tax.KalkulationsFolgeCode));
+
+        var imd = PrintsBack<D01B.IMD>("IMD+F+35::9+:::Rotwein trocken+TOP");
+        Assert.Equal(new[] { "35", "", "9" }, imd.ProduktLeistung);
+        Assert.Equal(new[] { "", "", "", "Rotwein trocken" }, imd.ProduktLeistungsbeschreibung);
+        Assert.Equal("TOP", imd.OberflaecheSchichtCode);
+
+        var lin = PrintsBack<D93A.LIN>("LIN+1+1+4000862141404:EN+1:1+2+A");
+        Assert.Equal(new[] { "4000862141404", "EN" }, lin.ArtikelIdentifikation);
+        Assert.Equal(new[] { "1", "1" }, lin.UnterpositionInformation);
+        Assert.Equal(("2", "A"), (lin.Konfigurationslevel, lin.Konfigurationscode));
+
+        static T PrintsBack<T>(string text)
+        {
+            var segment = (T)Activator.CreateInstance(typeof(T), text);
+            Assert.Equal(text + "'", segment.ToString());
+            return segment;
+        }
     }
 
     [Fact]

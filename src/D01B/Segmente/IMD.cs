@@ -4,8 +4,8 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente;
 
 public class IMD : Segment, IReadableWritable
 {
-    public List<string> ProduktLeistung { get; private set; } = new List<string>();
     public string Beschreibungsformat { get; set; }
+    public List<string> ProduktLeistung { get; private set; } = new List<string>();
     public List<string> ProduktLeistungsbeschreibung { get; private set; } = new List<string>();
     public string OberflaecheSchichtCode { get; set; }
 

@@ -8,11 +8,11 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente
     public class PRI : Segment, IReadableWritable
     {
         #region Properties
-        /// <summary> Is the unit price modified for over/under consumption after receipt of the invoice or credit note. </summary>
-        public string UnterpositionsPreisAenderung { get; set; }
-
         /// <summary> Price-related information </summary>
         public List<string> Preisinformation { get; private set; } = [];
+
+        /// <summary> Is the unit price modified for over/under consumption after receipt of the invoice or credit note. </summary>
+        public string UnterpositionsPreisAenderung { get; set; }
         #endregion
 
         #region Constructors

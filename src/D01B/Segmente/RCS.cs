@@ -11,6 +11,8 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente
         #region Properties
         /// <summary> Qualifier for requirements or conditions. </summary>
         public string Qualifier { get; set; }
+        /// <summary> Requirements and conditions for the issuing of this message </summary>
+        public List<string> Konditionen { get; private set; } = [];
         /// <summary> Notification that a requirement or condition is fulfilled. 
         /// "YES" means the requirement or condition is fulfilled. 
         /// "NO" means the requirement or condition is not fulfilled. (the conditions are not to be used by message recipient). 
@@ -19,8 +21,6 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente
         public string Notifikation { get; set; }
         /// <summary> Code to identify the conditions or requirements national code list. </summary>
         public string Laendercode { get; set; }
-        /// <summary> Requirements and conditions for the issuing of this message </summary>
-        public List<string> Konditionen { get; private set; } = [];
         #endregion
 
         #region Constructors

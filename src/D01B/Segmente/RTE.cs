@@ -5,10 +5,10 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente
     public class RTE : Segment, IReadableWritable
     {
         #region Properties
-        /// <summary> Code specifying the best way to handle the shipment. </summary>
-        public string StatusCode { get; set; }
         /// <summary> A type of Group 2 public, country or private directory fee or special tariff. </summary>
         public List<string> RateSatzTarif { get; private set; } = [];
+        /// <summary> Code specifying the best way to handle the shipment. </summary>
+        public string StatusCode { get; set; }
         #endregion
 
         #region Constructors

@@ -7,10 +7,10 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente
         #region Properties
         /// <summary> Serial number of a fastener recorded by a stamp or other device. </summary>
         public string VerschlussPlombennummer { get; set; }
-        /// <summary> Condition of the seal, such as "Numbers are not recognized", "Met", "Broken". </summary>
-        public string Zustand { get; set; }
         /// <summary> Textual description of the Fastening issuing body. </summary>
         public List<string> Herausgeber { get; private set; } = [];
+        /// <summary> Condition of the seal, such as "Numbers are not recognized", "Met", "Broken". </summary>
+        public string Zustand { get; set; }
         /// <summary> Range definition in forming seals numbers (identical series). </summary>
         public List<string> IDNummerBereich { get; private set; } = [];
         #endregion

@@ -6,10 +6,10 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente
     public class SGP : Segment, IReadableWritable
     {
         #region Properties
-        /// <summary> Number of boxes, such as cassettes or container containers. </summary>
-        public string Anzahl { get; set; }
         /// <summary> Identification marks (which are referred to in the packing list). </summary>
         public List<string> Identifikation { get; private set; } = [];
+        /// <summary> Number of boxes, such as cassettes or container containers. </summary>
+        public string Anzahl { get; set; }
         #endregion
 
         #region Constructors

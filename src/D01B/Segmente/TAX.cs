@@ -7,20 +7,20 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente
         #region Properties
         /// <summary> Qualifies the function of the tax fee or specification fee. </summary>
         public string TaxFunktionQualifier { get; set; }
+        /// <summary> Identify the tax type </summary>
+        public List<string> TaxArt { get; private set; } = [];
+        /// <summary> Detail for the assignment tax </summary>
+        public List<string> VerrechnungseinzelheitenTax { get; private set; } = [];
         /// <summary> The tax base ID. </summary>
         public string TaxVeranlagungsbasis { get; set; }
+        /// <summary> Duty or tax or fee category details </summary>
+        public List<string> Tax { get; private set; } = [];
         /// <summary> Code for the category of tax or specification fee. </summary>
         public string TaxKategorieCode { get; set; }
         /// <summary> The tax number and tax reporting date ID. </summary>
         public string Steuernummer { get; set; }
         /// <summary> Code for the follow up calculation. </summary>
         public string KalkulationsFolgeCode { get; set; }
-        /// <summary> Identify the tax type </summary>
-        public List<string> TaxArt { get; private set; } = [];
-        /// <summary> Detail for the assignment tax </summary>
-        public List<string> VerrechnungseinzelheitenTax { get; private set; } = [];
-        /// <summary> Duty or tax or fee category details </summary>
-        public List<string> Tax { get; private set; } = [];
         #endregion
 
         #region Constructors

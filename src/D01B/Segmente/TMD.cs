@@ -6,12 +6,12 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente
     public class TMD : Segment, IReadableWritable
     {
         #region Properties
+        /// <summary> Code for the movements and transmissions. </summary>
+        public List<string> Bewegungsart { get; private set; } = [];
         /// <summary> Determine the equipment details. </summary>
         public string Ausstattungsplan { get; set; }
         /// <summary> Code for the agreement. </summary>
         public string Vereinbarungscode { get; set; }
-        /// <summary> Code for the movements and transmissions. </summary>
-        public List<string> Bewegungsart { get; private set; } = [];
         #endregion
 
         #region Constructors

@@ -7,9 +7,9 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D07A.Segmente
     public class ALC : Segment, IReadableWritable
     {
         public string Qualifier { get; set; }
+        public List<string> ZuAbschlaginformationen { get; private set; } = new System.Collections.Generic.List<string>();
         public string Verechnungsart { get; set; }
         public string Kalkulationsanzeiger { get; set; }
-        public List<string> ZuAbschlaginformationen { get; private set; } = new System.Collections.Generic.List<string>();
         public List<string> BesondereDienste { get; private set; } = new System.Collections.Generic.List<string>();
 
         public ALC()

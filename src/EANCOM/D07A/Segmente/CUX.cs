@@ -6,10 +6,10 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D07A.Segmente
 {
     public class CUX : Segment, IReadableWritable
     {
-        public string Wechselkurs { get; set; }
-        public string Waehrungskurs { get; set; }
         public List<string> Einzelheiten { get; private set; } = new System.Collections.Generic.List<string>();
         public List<string> Details { get; private set; } = new System.Collections.Generic.List<string>();
+        public string Wechselkurs { get; set; }
+        public string Waehrungskurs { get; set; }
 
         public CUX()
         {

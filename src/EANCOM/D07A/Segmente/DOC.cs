@@ -6,11 +6,11 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D07A.Segmente
 {
     public class DOC : Segment, IReadableWritable
     {
+        public List<string> Dokumentname { get; private set; } = new System.Collections.Generic.List<string>();
+        public List<string> Details { get; private set; } = new System.Collections.Generic.List<string>();
         public string Kommunikationskanal { get; set; }
         public string BenoetigteKopien { get; set; }
         public string BenoetigteOriginale { get; set; }
-        public List<string> Dokumentname { get; private set; } = new System.Collections.Generic.List<string>();
-        public List<string> Details { get; private set; } = new System.Collections.Generic.List<string>();
 
         public DOC()
         {

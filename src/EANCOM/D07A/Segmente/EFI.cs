@@ -6,10 +6,10 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D07A.Segmente
 {
     public class EFI : Segment, IReadableWritable
     {
-        public string Positionsidentifier { get; set; }
-        public string Kompressionstechnik { get; set; }
         public List<string> Identifikation { get; private set; } = new System.Collections.Generic.List<string>();
         public List<string> Details { get; private set; } = new System.Collections.Generic.List<string>();
+        public string Positionsidentifier { get; set; }
+        public string Kompressionstechnik { get; set; }
 
         public EFI()
         {

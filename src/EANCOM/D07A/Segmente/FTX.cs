@@ -9,8 +9,8 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D07A.Segmente
         public string Textzuordnung { get; set; }
         public string Textverarbeitungshinweis { get; set; }
         public List<string> Textreferenz { get; private set; } = new System.Collections.Generic.List<string>();
-        public string Sprachcode { get; set; }
         public List<string> Text { get; private set; } = new System.Collections.Generic.List<string>();
+        public string Sprachcode { get; set; }
         public FTX()
         {
         }

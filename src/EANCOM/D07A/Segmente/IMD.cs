@@ -7,9 +7,9 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D07A.Segmente
     public class IMD : Segment, IReadableWritable
     {
         public string FormatCode { get; set; }
-        public string LayerCode { get; set; }
         public List<string> Artikeleigenschaften { get; private set; } = new System.Collections.Generic.List<string>();
         public List<string> Artikelbeschreibung { get; private set; } = new System.Collections.Generic.List<string>();
+        public string LayerCode { get; set; }
 
         public IMD()
         {

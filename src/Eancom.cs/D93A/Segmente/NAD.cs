@@ -10,12 +10,12 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
         public string Qualifier { get; set; }               // Partnerfunktion, codiert
         public List<string> Partner { get; private set; } = [];            // Partneridentifikation
         public List<string> NameUndAnschrift { get; private set; } = [];   // Name und Anschrift
-        public string Stadt { get; set; }                   // Name des Ortes
         public List<string> Teilnehmername { get; private set; } = [];     // Teilnehmername
+        public List<string> StrasseUndPostfach { get; private set; } = [];  // Straße und Hausnummer, oder Postfach
+        public string Stadt { get; set; }                   // Name des Ortes
         public string Bezirk { get; set; }                  // Bezirk
         public string PLZ { get; set; }                     // Postleitzahl
         public string Laenderkennzeichen { get; set; }      // Länderkennzeichen
-        public List<string> StrasseUndPostfach { get; private set; } = [];  // Straße und Hausnummer, oder Postfach
 
         /// <summary>
         /// Initializes a new instance of the <see cref="NAD"/> class.

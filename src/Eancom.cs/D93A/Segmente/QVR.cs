@@ -5,8 +5,8 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
 {
     public class QVR : Segment, IReadableWritable
     {
-        public string Diskrepanz { get; set; }                                  // Grund der Diskrepanz, codiert
         public List<string> Mengendifferenz { get; private set; } = [];        // Mengendifferenz
+        public string Diskrepanz { get; set; }                                  // Grund der Diskrepanz, codiert
         public List<string> Aenderungsbegruendung { get; private set; } = [];  // Änderungsbegründung
 
         public QVR() { }

@@ -11,8 +11,8 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
 
     public class RNG : Segment, IReadableWritable
     {
-        public List<string> Range { get; private set; } = [];             // Bereiche
         public string Qualifier { get; set; }                              // Bereich Code-Qualifier, codiert
+        public List<string> Range { get; private set; } = [];             // Bereiche
 
         public RNG() { }
 

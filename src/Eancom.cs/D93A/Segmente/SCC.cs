@@ -6,8 +6,8 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
     public class SCC : Segment, IReadableWritable
     {        
         public string Verstandstatus { get; set; }                   // Verstandstatus-Code, codiert
-        public List<string> Pattern { get; private set; } = [];            // Pattern
         public string Verstandanforderungen { get; set; }            // Verstandanforderungen-Code, codiert
+        public List<string> Pattern { get; private set; } = [];            // Pattern
 
         public SCC() { }
 

@@ -6,8 +6,8 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
     public class SEL : Segment, IReadableWritable
     {
         public string Siegelnummer { get; set; }                      // Siegelnummer
-        public string Siegelcondition { get; set; }                   // Siegelzustandscode, codiert
         public List<string> Siegelissuer { get; private set; } = [];                // Siegelherausgeberidentifikation
+        public string Siegelcondition { get; set; }                   // Siegelzustandscode, codiert
 
         public SEL() { }
 

@@ -9,8 +9,8 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
 
     public class SGP : Segment, IReadableWritable
     {        
-        public string Anzahl { get; set; }                         // Anzahl der Verpackungen
         public List<string> Identifikation { get; private set; } = [];      // Verpackungsidentifikation
+        public string Anzahl { get; set; }                         // Anzahl der Verpackungen
 
         public SGP() { }
 

@@ -7,10 +7,10 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
     {        
         public string Qualifier { get; set; }                    // Funktion, codiert
         public List<string> SteuerTyp { get; private set; } = [];          // Steuertyp, codiert
-        public string Basis { get; set; }                        // Basis, codiert
         public List<string> Einzelheiten { get; private set; } = [];       // Einzelheiten
-        public string Kategorie { get; set; }                    // Kategorie, codiert
+        public string Basis { get; set; }                        // Basis, codiert
         public List<string> SteuerEinzelheiten { get; private set; } = []; // Steuereinzelheiten
+        public string Kategorie { get; set; }                    // Kategorie, codiert
         public string IdNummer { get; set; }                     // Steuer-ID-Nummer
 
         public TAX() { }

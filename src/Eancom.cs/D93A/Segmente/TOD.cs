@@ -5,14 +5,14 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
 {
     public class TOD : Segment, IReadableWritable
     {        
-        // Lieferbedingungen
-        public List<string> LieferTransportbedinungen { get; private set; } = [];
-
         // Bemerkungen
         public string Bedingungen { get; set; }
 
         // Zahlungsart
         public string Zahlungsart { get; set; }
+
+        // Lieferbedingungen
+        public List<string> LieferTransportbedinungen { get; private set; } = [];
 
         public TOD() { }
 

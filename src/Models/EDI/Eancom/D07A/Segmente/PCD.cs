@@ -5,9 +5,9 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D07A.Segmente
 {
     public class PCD : Segment, IReadableWritable
     {
-        public string Code { get; set; }
-
         public List<string> Details { get; private set; } = new();
+
+        public string Code { get; set; }
 
         public PCD() { }
         public PCD(string content)

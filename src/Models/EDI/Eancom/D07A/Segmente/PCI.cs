@@ -7,9 +7,9 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D07A.Segmente
     {
         public string MarkingInstructions { get; set; }
 
-        public string Status { get; set; }
-
         public List<string> Labels { get; private set; } = new();
+
+        public string Status { get; set; }
 
         public List<string> Labeltyp { get; private set; } = new();
 

@@ -5,9 +5,9 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D07A.Segmente
 {
     public class RTE : Segment, IReadableWritable
     {
-        public string Statuscode { get; set; }
-
         public List<string> Ratendetails { get; private set; } = new();
+
+        public string Statuscode { get; set; }
 
         public RTE() { }
 

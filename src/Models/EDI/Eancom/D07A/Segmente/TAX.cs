@@ -9,19 +9,19 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D07A.Segmente
 
         public List<string> Steuertyp { get; private set; } = new();
 
+        public List<string> Einzelheiten { get; private set; } = new();
+
         public string Basis { get; set; }
+
+        public List<string> SteuerEinzelheiten { get; private set; } = new();
 
         public string Kategorie { get; set; }
 
         public string Identifier { get; set; }
 
-        public List<string> Einzelheiten { get; private set; } = new();
-
         public string Sequenzcode { get; set; }
 
         public string StichtagCode { get; set; }
-
-        public List<string> SteuerEinzelheiten { get; private set; } = new();
 
 
         public TAX() { }

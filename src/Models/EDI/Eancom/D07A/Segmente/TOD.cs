@@ -5,11 +5,11 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D07A.Segmente
 {
     public class TOD : Segment, IReadableWritable
     {
-        public List<string> LieferTransportbedinungen { get; private set; } = new();
-
         public string Bedingungen { get; set; }
 
         public string Zahlungsart { get; set; }
+
+        public List<string> LieferTransportbedinungen { get; private set; } = new();
 
         public TOD() { }
 

@@ -5,8 +5,8 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
 {
     public class ALC : Segment, IReadableWritable
     {
-        public List<string> ZuAbschlaginformationen { get; private set; } = new List<string>();
         public string Qualifier { get; set; }
+        public List<string> ZuAbschlaginformationen { get; private set; } = new List<string>();
         public string Verechnungsart { get; set; }
         public string Kalkulationsanzeiger { get; set; }
         public List<string> BesondereDienste { get; private set; } = new List<string>();

@@ -7,11 +7,11 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
     {
         public List<string> Einzelheiten { get; private set; } = new List<string>();
 
+        public List<string> Details { get; private set; } = new List<string>();
+
         public string Wechselkurs { get; set; }
 
         public string Waehrungskurs { get; set; }
-
-        public List<string> Details { get; private set; } = new List<string>();
 
         public CUX()
         {

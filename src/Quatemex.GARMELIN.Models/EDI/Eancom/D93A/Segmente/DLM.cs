@@ -9,9 +9,9 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
 
         public List<string> Instruktionen { get; private set; } = new List<string>();
 
-        public string Substitution { get; set; }
-
         public List<string> BesondereDienste { get; private set; } = new List<string>();
+
+        public string Substitution { get; set; }
 
         public DLM()
         {

@@ -7,13 +7,13 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
     {
         public List<string> Dokumentname { get; private set; } = new List<string>();
 
+        public List<string> Details { get; private set; } = new List<string>();
+
         public string Kommunikationskanal { get; set; }
 
         public string BenoetigteKopien { get; set; }
 
         public string BenoetigteOriginale { get; set; }
-
-        public List<string> Details { get; private set; } = new List<string>();
 
         public DOC()
         {

@@ -11,12 +11,12 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
 
         public List<string> Textreferenz { get; private set; } = new List<string>();
 
-        public string Sprachcode { get; set; }
-
         /// <summary>
         /// Liegt Einer für Text1<br />
         /// </summary>
         public List<string> Text { get; private set; } = new List<string>();
+
+        public string Sprachcode { get; set; }
 
         public FTX()
         {

@@ -9,12 +9,12 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
 
         public string ProduktCode { get; set; }
 
-        public string Indikator { get; set; }
-
         /// <summary>
         /// Liegt Einer für Beschreibung1
         /// </summary>
         public List<string> Positionsbeschreibung { get; private set; } = new List<string>();
+
+        public string Indikator { get; set; }
 
         public IMD()
         {

@@ -5,13 +5,13 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
 {
     public class INP : Segment, IReadableWritable
     {
-        public string Anforderungscode { get; set; }
-
         public List<string> Parties { get; private set; } = new List<string>();
 
         public List<string> Instruktion { get; private set; } = new List<string>();
 
         public List<string> Status { get; private set; } = new List<string>();
+
+        public string Anforderungscode { get; set; }
 
         public INP()
         {

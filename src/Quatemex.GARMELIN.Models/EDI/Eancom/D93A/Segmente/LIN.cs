@@ -25,6 +25,13 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
         public List<string> ArtikelIdentifikation { get; private set; } = new List<string>();
 
         /// <summary>
+        /// 382 Untergruppe-Nr. (Position)
+        /// 7143 Artikelnummer-Typ
+        /// 1131 Systemfunktion, Code, wird nicht verwendet.
+        /// </summary>
+        public List<string> UnterpositionInformation { get; private set; } = new List<string>();
+
+        /// <summary>
         /// 1222 Konfigurationsebene
         /// </summary>
         public string Konfigurationslevel { get; set; }
@@ -33,13 +40,6 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
         /// 1224 Konfigurations-Code
         /// </summary>
         public string Konfigurationscode { get; set; }
-
-        /// <summary>
-        /// 382 Untergruppe-Nr. (Position)
-        /// 7143 Artikelnummer-Typ
-        /// 1131 Systemfunktion, Code, wird nicht verwendet.
-        /// </summary>
-        public List<string> UnterpositionInformation { get; private set; } = new List<string>();
 
         public LIN()
         {

@@ -7,18 +7,18 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
     {
         public string Qualifier { get; set; }
 
-        public string LayerIndikator { get; set; }
-
         /// <summary>
         /// Abmessungsdetails
         /// Gibt die physischen Messungen durch eine Spezifikation, die Qualifizierung Wert, die Zahl Einheit von Ma
         /// </summary>
         public List<string> Abmessungsdetails { get; private set; } = new List<string>();
-        
+
         /// <summary>
         /// INFORMATION UBER EINHEIT
         /// </summary>
         public List<string> EinheitInfo { get; private set; } = new List<string>();
+        
+        public string LayerIndikator { get; set; }
 
         public MEA()
         {

@@ -77,13 +77,13 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D96A.Segmente
         
         public String Siegelnummer { get; set; }
 
-        /// Zustand des Siegels
-        
-        public String Siegelcondition { get; set; }
-
         /// Siegelinhaber
         
         public List<String> Siegelissuer { get; private set; } = new List<String>();
+
+        /// Zustand des Siegels
+        
+        public String Siegelcondition { get; set; }
 
         public SEL() { }
 
@@ -111,13 +111,13 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D96A.Segmente
 
     public class SGP : Segment, IReadableWritable
     {
-        /// Anzahl Packstücke im Beutel
-        
-        public String Anzahl { get; set; }
-        
         /// Identifikation
         
         public List<String> Identifikation { get; private set; } = new List<String>();
+        
+        /// Anzahl Packstücke im Beutel
+        
+        public String Anzahl { get; set; }
 
         public SGP() { }
 
@@ -187,18 +187,6 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D96A.Segmente
         /// Bezeichnung der Abgabe
         public String Qualifier { get; set; }
 
-        /// Abzugsbasis
-        
-        public String Basis { get; set; }
-
-        /// Abgabenkategorie
-
-        public String Kategorie { get; set; }
-
-        /// Identifikationsnummer für einen Gegenstand
-
-        public String IdNummer { get; set; }
-
         /// Steuer - Art
 
         public List<String> SteuerTyp { get; private set; } = new List<String>();
@@ -206,10 +194,22 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D96A.Segmente
         /// Position
 
         public List<String> Einzelheiten { get; private set; } = new List<String>();
+
+        /// Abzugsbasis
         
+        public String Basis { get; set; }
+
         /// Steuer - Einzelheiten
 
         public List<String> SteuerEinzelheiten { get; private set; } = new List<String>();
+
+        /// Abgabenkategorie
+
+        public String Kategorie { get; set; }
+        
+        /// Identifikationsnummer für einen Gegenstand
+
+        public String IdNummer { get; set; }
 
 
         public TAX() { }
@@ -242,13 +242,13 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D96A.Segmente
         
         public String Bedingungen { get; set; }
 
-        /// Transportregelung
-        
-        public List<String> LieferTransportbedinungen { get; private set; } = new List<String>();
-
         /// Code für Bezahlungsart
         
         public String Zahlungsart { get; set; }
+
+        /// Transportregelung
+        
+        public List<String> LieferTransportbedinungen { get; private set; } = new List<String>();
 
         public TOD() { }
 

@@ -8,8 +8,8 @@ public class ALC : Segment, IReadableWritable
     public string ZuAbschlagQualifier { get; set; }
     public List<string> ZuAbschlagsInformation { get; private set; } = new List<string>();
     public string ZahlungsausgleichsmittelCode { get; set; }
-    public List<string> BesondereDienste { get; private set; } = new List<string>();
     public string KalkulationsFolgeCode { get; set; }
+    public List<string> BesondereDienste { get; private set; } = new List<string>();
     
     public ALC()
     {

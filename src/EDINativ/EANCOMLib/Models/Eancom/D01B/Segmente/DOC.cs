@@ -6,8 +6,8 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente;
 public class DOC : Segment, IReadableWritable
 {
     public List<string> Dokumentname { get; private set; } = new List<string>();
-    public string Kommunikationskanal { get; set; }
     public List<string> Details { get; private set; } = new List<string>();
+    public string Kommunikationskanal { get; set; }
     public string BenoetigteKopien { get; set; }
     public string BenoetigteOriginale { get; set; }
 

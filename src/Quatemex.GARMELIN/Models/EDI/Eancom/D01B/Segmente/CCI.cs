@@ -6,9 +6,9 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente;
 public class CCI : Segment, IReadableWritable
 {
     public string KlassentypCode { get; set; }
-    public string Code { get; set; }
     public List<string> MassangabenDetails { get; private set; } = new List<string>();
     public List<string> Produktcharakteristik { get; private set; } = new List<string>();
+    public string Code { get; set; }
 
     public CCI()
     {

@@ -5,9 +5,9 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente;
 public class DLM : Segment, IReadableWritable
 {
     public string RueckstandsabwicklungsartCode { get; set; }
-    public string SubstitutionsvoraussetzungCode { get; set; }
     public List<string> AnweisungL { get; private set; } = new List<string>();
     public List<string> BesondereDiensteLeistungenIDL { get; private set; } = new List<string>();
+    public string SubstitutionsvoraussetzungCode { get; set; }
     
     public DLM()
     {

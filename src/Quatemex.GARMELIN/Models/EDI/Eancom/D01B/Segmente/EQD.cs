@@ -6,9 +6,9 @@ public class EQD : Segment, IReadableWritable
 {
     public string EquipmentQualifier { get; set; }
     public List<string> EquipmentID { get; private set; } = new List<string>();
+    public List<string> EquipmentGroesseTyp { get; private set; } = new List<string>();
     public string Bereitsteller { get; set; }
     public string EquipmentAktivitaet { get; set; }
-    public List<string> EquipmentGroesseTyp { get; private set; } = new List<string>();
     public string VollLeerAnzeigerCode { get; set; }
     
     public EQD()

@@ -6,9 +6,9 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente;
 public class INP : Segment, IReadableWritable
 {
     public List<string> Beteiligte { get; private set; } = new List<string>();
-    public string RequestCode { get; set; }
     public List<string> Instruktion { get; private set; } = new List<string>();
     public List<string> Status { get; private set; } = new List<string>();
+    public string RequestCode { get; set; }
 
     public INP()
     {

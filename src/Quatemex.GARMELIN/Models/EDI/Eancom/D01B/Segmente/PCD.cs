@@ -4,8 +4,8 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente;
 
 public class PCD : Segment, IReadableWritable
 {
-    public string StatusCode { get; set; }
     public List<string> Prozentangaben { get; private set; } = new List<string>();
+    public string StatusCode { get; set; }
 
     public PCD()
     {

@@ -4,10 +4,10 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente;
 
 public class PCI : Segment, IReadableWritable
 {
-    public List<string> MarkierungenUndAufkleber { get; private set; } = new List<string>();
     public string MarkierungsanweisungenCode { get; set; }
-    public List<string> Markierungsart { get; private set; } = new List<string>();
+    public List<string> MarkierungenUndAufkleber { get; private set; } = new List<string>();
     public string ContainerOderPackstueckfuellgradCode { get; set; }
+    public List<string> Markierungsart { get; private set; } = new List<string>();
 
     public PCI()
     {
