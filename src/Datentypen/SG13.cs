@@ -89,6 +89,7 @@ namespace Datentypen.EANCOM.D96A.ORDERS.Segmentgruppen
    public class SG54 : Eancom.Segmentgruppe { 
       public Eancom.D96A.Segmente.ALC Allowance { get; set; }
       public Eancom.D96A.Segmente.ALI Informationen { get; set; }
+      [Eancom.Helpers.Eancom(MaxOccurances = 2)]
       public List<Eancom.D96A.Segmente.MOA> Geldangaben { get; private set; } = new();
 
       public override string ToString()

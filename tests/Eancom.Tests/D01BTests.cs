@@ -25,7 +25,7 @@ public class D01BTests
         Assert.Equal("4012345000016", first.SG02[2].Lokalisierung[0].Ortsangabe[0]);
         Assert.Equal(new[] { "4000862141404", "4000862141411" }, first.SG28.Select(l => l.Positionsdaten.WarenLeistungsnummerID[0]));
         Assert.Equal(new[] { "48", "12" }, first.SG28.Select(l => l.Mengenangaben[0].Mengenangaben[1]));
-        Assert.Equal(new[] { "29", "12" }, orders.Body.Select(m => m.UNT.AnzahlSegmente));
+        Assert.Equal(new[] { "48", "12" }, orders.Body.Select(m => m.UNT.AnzahlSegmente));
         Assert.Equal("IC0101", orders.UNZ.InterchangeControlReference);
         Assert.Contains("Positionsdaten: LIN+1++4000862141404:EN'", orders.ToString());
     }
@@ -44,7 +44,7 @@ public class D01BTests
         Assert.Equal(new[] { "48", "12" }, first.SG26.Select(l => l.MengeL[0].Mengenangaben[1]));
         Assert.Equal(new[] { "204", "3" }, first.SG26[0].SG39[0].SG42[0].Geldbetrag.Geldbetrag);
         Assert.Equal(new[] { "77", "117.81" }, first.SG50[0].Geldbetrag.Geldbetrag);
-        Assert.Equal(new[] { "37", "14" }, invoices.Body.Select(m => m.UNT.AnzahlSegmente));
+        Assert.Equal(new[] { "72", "14" }, invoices.Body.Select(m => m.UNT.AnzahlSegmente));
         Assert.Equal("2", invoices.UNZ.InterchangeControlCount);
         Assert.Equal(invoices.ToString() + Environment.NewLine, SegmentTests.ConsoleOutput(invoices.Write));
     }
@@ -62,7 +62,7 @@ public class D01BTests
         Assert.Equal(new[] { "SU", "BY", "DP" }, first.SG02.Select(p => p.NameUndAnschrift.BeteiligterQualifier));
         Assert.Equal("340987650000000024", first.SG10[0].SG11[0].SG13[0].SG15[0].WarenIdentifikationsnummer.IDNummerBereich1[0]);
         Assert.Equal(new[] { "48", "12" }, first.SG10[0].SG17.Select(l => l.Mengenangaben[0].Mengenangaben[1]));
-        Assert.Equal(new[] { "23", "12" }, advices.Body.Select(m => m.UNT.AnzahlSegmente));
+        Assert.Equal(new[] { "34", "12" }, advices.Body.Select(m => m.UNT.AnzahlSegmente));
         Assert.Equal("IC0103", advices.UNZ.InterchangeControlReference);
     }
 

@@ -24,7 +24,7 @@ public class D07ATests
         Assert.Equal(new[] { "30", "14" }, orders.Body.Select(m => m.SG08[0].Zahlungsbedingungen.ZeitraumMenge));
         Assert.Equal("D", first.SG08[0].Zahlungsbedingungen.ZeitraumCode);
         Assert.Equal("20", first.SG10[0].Transportinformationen.Qualifier);
-        Assert.Equal(new[] { "21", "9" }, orders.Body.Select(m => m.UNT.Segmentanzahl));
+        Assert.Equal(new[] { "28", "9" }, orders.Body.Select(m => m.UNT.Segmentanzahl));
         Assert.Equal("IC0701", orders.UNZ.Datenaustauschreferenz);
         Assert.Contains("Zahlungsbedingungen: PYT+1++5+3+D+30'", orders.ToString());
     }

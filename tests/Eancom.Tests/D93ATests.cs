@@ -26,7 +26,7 @@ public class D93ATests
         Assert.Equal(new[] { "48", "12" }, first.SG25.Select(l => l.Mengenangaben[0].Mengendetails[1]));
         Assert.Equal("DP", first.SG25[0].SG34[0].NameUndAdresse.Qualifier);
         Assert.Equal(new[] { "204", "3" }, first.SG25[0].SG38[0].SG41[0].Geldangaben.Betragsangaben);
-        Assert.Equal(new[] { "32", "12" }, orders.Body.Select(m => m.UNT.Gesamtanzahl));
+        Assert.Equal(new[] { "44", "12" }, orders.Body.Select(m => m.UNT.Gesamtanzahl));
         Assert.Equal("IC9301", orders.UNZ.Datenaustauschreferenz);
         Assert.Contains("SG27: Preisangaben: PRI+AAA:1.25'", orders.ToString());
     }

@@ -25,7 +25,7 @@ public class D96ATests
         Assert.Equal(new[] { "4000862141404", "4000862141411" }, first.SG25.Select(l => l.Positionsdaten.ArtikelIdentifikation[0]));
         Assert.Equal(new[] { "48", "12" }, first.SG25.Select(l => l.Mengenangaben[0].Mengendetails[1]));
         Assert.Equal("FC", first.SG54[0].Allowance.Sonderleistung[0]);
-        Assert.Equal(new[] { "33", "12" }, orders.Body.Select(m => m.UNT.Gesamtanzahl));
+        Assert.Equal(new[] { "55", "12" }, orders.Body.Select(m => m.UNT.Gesamtanzahl));
         Assert.Equal("IC0001", orders.UNZ.Datenaustauschreferenz);
         Assert.Contains("BGM: BGM+220+ORD4711+9'", orders.ToString());
     }
@@ -45,7 +45,7 @@ public class D96ATests
         Assert.Equal("22", first.SG25[0].SG27[0].Zahlungsbasis.Qualifier);
         Assert.Equal(new[] { "204", "3" }, first.SG25[0].SG38[0].SG41[0].Geldbetrag.Betragsangaben);
         Assert.Equal(new[] { "77", "127.43" }, first.SG48[0].Geldbetrag.Betragsangaben);
-        Assert.Equal(new[] { "43", "14" }, invoices.Body.Select(m => m.UNT.Gesamtanzahl));
+        Assert.Equal(new[] { "57", "14" }, invoices.Body.Select(m => m.UNT.Gesamtanzahl));
         Assert.Equal("2", invoices.UNZ.Datenaustauschzaehler);
         Assert.Equal(invoices.ToString() + Environment.NewLine, SegmentTests.ConsoleOutput(invoices.Write));
     }
@@ -63,7 +63,7 @@ public class D96ATests
         Assert.Equal(new[] { "SU", "BY", "DP" }, first.SG02.Select(p => p.NameUndAnschrift.Qualifier));
         Assert.Equal("340987650000000017", first.SG10[0].SG11[0].SG13[0].SG14[0].GoodsIdentityNumber.Identitaetsnummer1[0]);
         Assert.Equal(new[] { "48", "12" }, first.SG10[0].SG15.Select(l => l.Mengenangaben[0].Mengendetails[1]));
-        Assert.Equal(new[] { "23", "12" }, advices.Body.Select(m => m.UNT.Gesamtanzahl));
+        Assert.Equal(new[] { "46", "12" }, advices.Body.Select(m => m.UNT.Gesamtanzahl));
         Assert.Equal("IC0003", advices.UNZ.Datenaustauschreferenz);
         Assert.Equal(advices.ToString() + Environment.NewLine, SegmentTests.ConsoleOutput(advices.Write));
     }

@@ -10,7 +10,8 @@ internal static class ModelAssert
     public static string Sample(string name) => Path.Combine(AppContext.BaseDirectory, "Samples", name);
 
     /// <summary>
-    /// Every segment of the file stands in the model, in the file's order and as written, and no group in it is empty.
+    /// Every segment of the file stands in the model, in the file's order and as written, and no group in it is empty
+    /// or lacks its first segment.
     /// Segments named in <paramref name="byTagOnly"/> print no EDI text and are compared by their tag.
     /// </summary>
     public static void HoldsEverySegment(string path, object model, params string[] byTagOnly)
@@ -37,6 +38,8 @@ internal static class ModelAssert
                 {
                     var inner = Segments(item).ToList();
                     Assert.True(inner.Count > 0 || value is not IList, $"empty {item.GetType().Name} in {property.Name}");
+                    object lead = item.GetType().GetProperties()[0].GetValue(item);
+                    Assert.True(inner.Count == 0 || (lead is IList first ? first.Count > 0 : lead != null), $"{item.GetType().Name} in {property.Name} without its first segment");
                     foreach (Segment s in inner)
                     {
                         yield return s;

@@ -17,15 +17,15 @@ public class SG08 : Segmentgruppe
     public PAT Zahlungsbedinungen { get; set; }
 
     /// <summary>
-    /// Prozentangaben
-    /// </summary>
-    public PCD Prozentangaben { get; set; }
-
-    /// <summary>
     /// Datum/Uhrzeit/Zeitraum
     /// </summary>
     [Eancom(MaxOccurances = 5)]
     public List<DTM> DatumUhrzeit { get; private set; } = new List<DTM>();
+
+    /// <summary>
+    /// Prozentangaben
+    /// </summary>
+    public PCD Prozentangaben { get; set; }
 
     [Eancom(MaxOccurances = 9999)]
     public List<SG09> SG09 { get; private set; } = new List<SG09>();

@@ -17,15 +17,15 @@ public class SG14 : Segmentgruppe
     public PCI Packstueckkennzeichen { get; set; }
 
     /// <summary>
+    /// Referenzangaben
+    /// </summary>
+    public RFF Referenzangaben { get; set; }
+
+    /// <summary>
     /// Date/time, reference
     /// </summary>
     [Eancom(MaxOccurances = 5)]
     public List<DTM> DatumUhrzeit { get; private set; } = new List<DTM>();
-
-    /// <summary>
-    /// Referenzangaben
-    /// </summary>
-    public RFF Referenzangaben { get; set; }
 
     /// <summary>
     /// Warenidentnummer

@@ -30,6 +30,8 @@ public class SG19 : Segmentgruppe
 
     public SG20 SG20 { get; set; }
 
+    public SG21 SG21 { get; set; }
+
     [Eancom(MaxOccurances = 2)]
     public List<SG22> SG22 { get; private set; } = new List<SG22>();
 
@@ -37,8 +39,6 @@ public class SG19 : Segmentgruppe
 
     [Eancom(MaxOccurances = 5)]
     public List<SG24> SG24 { get; private set; } = new List<SG24>();
-
-    public SG21 SG21 { get; set; }
 
     public override string ToString()
     {

@@ -56,7 +56,9 @@ namespace Datentypen.EANCOM.D96A.DESADV.Segmentgruppen
    public class SG05 : Eancom.Segmentgruppe
    {
       public Eancom.D96A.Segmente.TOD Transporteinzelheiten { get; set; }
+      [Eancom.Helpers.Eancom(MaxOccurances = 5)]
       public List<Eancom.D96A.Segmente.LOC> Lokalisierung { get; private set; } = new();
+      [Eancom.Helpers.Eancom(MaxOccurances = 5)]
       public List<Eancom.D96A.Segmente.FTX> FreierText { get; private set; } = new();
 
       public override string ToString()
@@ -68,7 +70,9 @@ namespace Datentypen.EANCOM.D96A.DESADV.Segmentgruppen
    public class SG06 : Eancom.Segmentgruppe
    {
       public Eancom.D96A.Segmente.TDT Transportdetails { get; set; }
+      [Eancom.Helpers.Eancom(MaxOccurances = 6)]
       public List<Eancom.D96A.Segmente.PCD> Prozentangaben { get; private set; } = new();
+      [Eancom.Helpers.Eancom(MaxOccurances = 10)]
       public List<SG07> SG07 { get; private set; } = new();
 
       public override string ToString()
@@ -80,6 +84,7 @@ namespace Datentypen.EANCOM.D96A.DESADV.Segmentgruppen
    public class SG07 : Eancom.Segmentgruppe
    {
       public Eancom.D96A.Segmente.LOC Lokalisierung { get; set; }
+      [Eancom.Helpers.Eancom(MaxOccurances = 10)]
       public List<Eancom.D96A.Segmente.DTM> DatumUhrzeit { get; private set; } = new();
 
       public override string ToString()
@@ -91,9 +96,13 @@ namespace Datentypen.EANCOM.D96A.DESADV.Segmentgruppen
    public class SG08 : Eancom.Segmentgruppe
    {
       public Eancom.D96A.Segmente.EQD? Equipmentdetails { get; set; }
+      [Eancom.Helpers.Eancom(MaxOccurances = 5)]
       public List<Eancom.D96A.Segmente.MEA> Massangaben { get; private set; } = new();
+      [Eancom.Helpers.Eancom(MaxOccurances = 25)]
       public List<Eancom.D96A.Segmente.SEL> Siegelnummer { get; private set; } = new();
+      [Eancom.Helpers.Eancom(MaxOccurances = 5)]
       public List<Eancom.D96A.Segmente.EQA> BeigelegtesEquipment { get; private set; } = new();
+      [Eancom.Helpers.Eancom(MaxOccurances = 10)]
       public List<SG09> SG09 { get; private set; } = new();
 
       public override string ToString()
@@ -105,6 +114,7 @@ namespace Datentypen.EANCOM.D96A.DESADV.Segmentgruppen
    public class SG09 : Eancom.Segmentgruppe
    {
       public Eancom.D96A.Segmente.HAN Handlinginstruction { get; set; }
+      [Eancom.Helpers.Eancom(MaxOccurances = 10)]
       public List<Eancom.D96A.Segmente.FTX> FreierText { get; private set; } = new();
 
       public override string ToString()
@@ -162,11 +172,11 @@ namespace Datentypen.EANCOM.D96A.DESADV.Segmentgruppen
    public class SG13 : Eancom.Segmentgruppe
    {
       public Eancom.D96A.Segmente.PCI Paketidentifikation { get; set; }
-      [Eancom.Helpers.Eancom(MaxOccurances = 99)]
-      public List<Eancom.D96A.Segmente.GIR> RelatedIdNumbers { get; private set; } = new();
       public Eancom.D96A.Segmente.RFF Referenzangaben { get; set; }
       [Eancom.Helpers.Eancom(MaxOccurances = 5)]
       public List<Eancom.D96A.Segmente.DTM> DatumUhrzeit { get; private set; } = new();
+      [Eancom.Helpers.Eancom(MaxOccurances = 99)]
+      public List<Eancom.D96A.Segmente.GIR> RelatedIdNumbers { get; private set; } = new();
       [Eancom.Helpers.Eancom(MaxOccurances = 99)]
       public List<SG14> SG14 { get; private set; } = new();
 
@@ -259,10 +269,10 @@ namespace Datentypen.EANCOM.D96A.DESADV.Segmentgruppen
    public class SG18 : Eancom.Segmentgruppe
    {
       public Eancom.D96A.Segmente.LOC Lokalisierung { get; set; }
-      [Eancom.Helpers.Eancom(MaxOccurances = 10)]
-      public List<Eancom.D96A.Segmente.QTY> Mengenangaben { get; private set; } = new();
       public Eancom.D96A.Segmente.NAD NameUndAdresse { get; set; }
       public Eancom.D96A.Segmente.DTM DatumUhrzeit { get; set; }
+      [Eancom.Helpers.Eancom(MaxOccurances = 10)]
+      public List<Eancom.D96A.Segmente.QTY> Mengenangaben { get; private set; } = new();
 
       public override string ToString()
       {

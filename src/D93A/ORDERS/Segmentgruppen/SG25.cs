@@ -42,15 +42,15 @@ namespace Datentypen.EANCOM.D93A.ORDERS.Segmentgruppen
 		[Eancom(MaxOccurances = 1000)]
 		public List<GIR> RelatedIdentificationNumbers { get; private set; } = [];
 
-		[Eancom(MaxOccurances = 5)]
-		public List<FTX> FreierText { get; private set; } = [];
-
 		// ********************************************************************************
 		public QVR Mengenvarianten { get; set; }
 
 		public DOC Dokumentendetails { get; set; }
 
 		public PAI Zahlungsinfos { get; set; }
+
+		[Eancom(MaxOccurances = 5)]
+		public List<FTX> FreierText { get; private set; } = [];
 
 		[Eancom(MaxOccurances = 10)]
 		public List<SG26> SG26 { get; private set; } = [];

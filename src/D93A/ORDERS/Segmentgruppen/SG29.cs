@@ -22,10 +22,10 @@ namespace Datentypen.EANCOM.D93A.ORDERS.Segmentgruppen
 		public List<DTM> DatumUhrzeit { get; private set; } = [];
 
 		// ********************************************************************************
+		public SG30 SG30 { get; set; }
+
 		[Eancom(MaxOccurances = 5)]
 		public List<SG31> SG31 { get; private set; } = [];
-
-		public SG30 SG30 { get; set; }
 
 		public override string ToString()
 		{

@@ -9,13 +9,12 @@ public class SG08 : Segmentgruppe
 {
     public PAT? Zahlungsbasis { get; set; }
 
+    [Eancom(MaxOccurances = 5)]
+    public List<DTM> DatumUhrzeit { get; private set; } = new List<DTM>();
+
     public PCD? Prozentangaben { get; set; }
 
     public MOA? Geldangaben { get; set; }
-
-
-    [Eancom(MaxOccurances = 5)]
-    public List<DTM> DatumUhrzeit { get; private set; } = new List<DTM>();
 
     public override string ToString()
     {

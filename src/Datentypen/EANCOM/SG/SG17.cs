@@ -9,11 +9,10 @@ public class SG17 : Segmentgruppe
 {
     public APR? Preisinfo { get; set; }
 
-    public RNG? Rangedetails { get; set; }
-
-
     [Eancom(MaxOccurances = 5)]
     public List<DTM> DatumUhrzeit { get; private set; } = new List<DTM>();
+
+    public RNG? Rangedetails { get; set; }
 
     public override string ToString()
     {

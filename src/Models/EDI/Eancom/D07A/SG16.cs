@@ -33,9 +33,9 @@ public class SG17 : Segmentgruppe
 public class SG18 : Segmentgruppe
 {
     public APR Preisinformationen { get; set; }
-    public RNG Bereichdetails { get; set; }
     [Eancom(MaxOccurances = 5)]
     public List<DTM> Datumsangaben { get; private set; } = new();
+    public RNG Bereichdetails { get; set; }
 
     public override string ToString() => Tools.MemberwiseToString(this);
 }
@@ -47,10 +47,10 @@ public class SG19 : Segmentgruppe
     public List<ALI> ZusaetzlicheInformationen { get; private set; } = new();
     [Eancom(MaxOccurances = 5)]
     public List<DTM> Datumsangaben { get; private set; } = new();
-    [Eancom(MaxOccurances = 2)]
-    public List<SG22> SG22 { get; private set; } = new();
     public SG20 SG20 { get; set; }
     public SG21 SG21 { get; set; }
+    [Eancom(MaxOccurances = 2)]
+    public List<SG22> SG22 { get; private set; } = new();
     public SG23 SG23 { get; set; }
     [Eancom(MaxOccurances = 5)]
     public List<SG24> SG24 { get; private set; } = new();

@@ -25,6 +25,7 @@ namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen
         public List<SG03> SG03 { get; private set; } = [];
 
         // Ansprechpartner
+        [Eancom(MaxOccurances = 5)]
         public List<SG05> SG05 { get; private set; } = [];
 
         public SG02()

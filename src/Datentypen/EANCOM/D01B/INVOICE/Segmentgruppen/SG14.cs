@@ -11,9 +11,9 @@ namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen
     public class SG14 : Quatemex.GARMELIN.Models.EDI.Eancom.Segmentgruppe
     {
         public PAC Paket { get; set; }
-        public EQD Equipmentdetails { get; set; }
         [Eancom(MaxOccurances = 5)]
         public List<MEA> Mengenangabe { get; private set; } = [];
+        public EQD Equipmentdetails { get; set; }
         [Eancom(MaxOccurances = 5)]
         public List<SG15> SG15 { get; private set; } = [];
 

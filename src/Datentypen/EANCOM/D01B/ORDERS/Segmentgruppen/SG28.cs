@@ -22,8 +22,6 @@ public class SG28 : Segmentgruppe
 	[Eancom(MaxOccurances = 99)]
 	public List<QTY> Mengenangaben { get; private set; } = [];
 
-	public QVR Mengenabweichungen { get; set; }
-
 	[Eancom(MaxOccurances = 5)]
 	public List<PCD> Prozentangaben { get; private set; } = [];
 
@@ -32,8 +30,6 @@ public class SG28 : Segmentgruppe
 
 	[Eancom(MaxOccurances = 35)]
 	public List<DTM> DatumUhrzeit { get; private set; } = [];
-
-	public PAI Zahlungsbedingungen { get; set; }
 
 	[Eancom(MaxOccurances = 10)]
 	public List<MOA> Geldbetrag { get; private set; } = [];
@@ -47,8 +43,12 @@ public class SG28 : Segmentgruppe
 	[Eancom(MaxOccurances = 5)]
 	public List<GIR> RelatedIdentificationNumber { get; private set; } = [];
 
+	public QVR Mengenabweichungen { get; set; }
+
 	[Eancom(MaxOccurances = 99)]
 	public List<DOC> Dokumentendetails { get; private set; } = [];
+
+	public PAI Zahlungsbedingungen { get; set; }
 
 	[Eancom(MaxOccurances = 99)]
 	public List<MTD> Wartungsdetails { get; private set; } = [];

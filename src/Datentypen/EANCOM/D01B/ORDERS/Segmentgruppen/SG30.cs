@@ -9,10 +9,10 @@ public class SG30 : Segmentgruppe
 {
 	public PAT Zahlungsbedingungen { get; set; }
 
-	public PCD Prozentangaben { get; set; }
-
 	[Eancom(MaxOccurances = 5)]
 	public List<DTM> DatumUhrzeit { get; private set; } = [];
+
+	public PCD Prozentangaben { get; set; }
 
 	[Eancom(MaxOccurances = 9999)]
 	public List<SG31> SG31 { get; private set; } = [];

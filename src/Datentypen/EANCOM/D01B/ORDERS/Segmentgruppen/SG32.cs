@@ -11,10 +11,10 @@ public class SG32 : Segmentgruppe
 
 	public CUX Waehrungsangaben { get; set; }
 
-	public RNG Rangedetails { get; set; }
-
 	[Eancom(MaxOccurances = 5)]
 	public List<APR> Preisinformationen { get; private set; } = [];
+
+	public RNG Rangedetails { get; set; }
 
 	[Eancom(MaxOccurances = 5)]
 	public List<DTM> DatumUhrzeit { get; private set; } = [];

@@ -19,10 +19,10 @@ using D93A = Quatemex.GARMELIN.Models.EDI.Eancom.D93A;
 public class SG08 : Segmentgruppe
 {
     public D93A.Segmente.PAT Zahlungsbasis { get; set; }
-    public D93A.Segmente.PCD Prozentangaben { get; set; }
-    public D93A.Segmente.MOA Geldangaben { get; set; }
     [Eancom(MaxOccurances = 5)]
     public List<D93A.Segmente.DTM> DatumUhrzeit { get; private set; } = new List<D93A.Segmente.DTM>();
+    public D93A.Segmente.PCD Prozentangaben { get; set; }
+    public D93A.Segmente.MOA Geldangaben { get; set; }
 
     public override string ToString() => Tools.MemberwiseToString(this);
 

@@ -21,9 +21,9 @@ public class SG20 : Segmentgruppe
 
     [Eancom(MaxOccurances = 5)]
     public List<D96A.Segmente.DTM> DatumUhrzeit { get; private set; } = new List<D96A.Segmente.DTM>();
-    public D96A.Segmente.QTY Mengenangaben { get; set; }
     [Eancom(MaxOccurances = 10)]
     public List<D96A.Segmente.MEA> Massangaben { get; private set; } = new List<D96A.Segmente.MEA>();
+    public D96A.Segmente.QTY Mengenangaben { get; set; }
     [Eancom(MaxOccurances = 10)]
     public List<SG21> SG21 { get; private set; } = new List<SG21>();
     [Eancom(MaxOccurances = 10)]

@@ -30,8 +30,6 @@ public class SG25 : Segmentgruppe
     [Eancom(MaxOccurances = 35)]
     public List<DTM> DatumUhrzeit { get; private set; } = [];
     
-    public QVR? Mengenvarianten { get; set; }
-
     [Eancom(MaxOccurances = 10)]
     public List<MOA> Geldangaben { get; private set; } = [];
 
@@ -40,6 +38,8 @@ public class SG25 : Segmentgruppe
 
     [Eancom(MaxOccurances = 5)]
     public List<GIR> RelatedIdentificationNumbers { get; private set; } = [];
+
+    public QVR? Mengenvarianten { get; set; }
 
     [Eancom(MaxOccurances = 5)]
     public List<DOC> Dokumentendetails { get; private set; } = [];

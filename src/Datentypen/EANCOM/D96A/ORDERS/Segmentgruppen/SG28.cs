@@ -8,11 +8,11 @@ namespace Datentypen.EANCOM.D96A.ORDERS.Segmentgruppen;
 public class SG28 : Segmentgruppe
 {
     public PRI? Preisangaben { get; set; }
-    [Eancom(MaxOccurances = 5)]
-    public List<DTM> DatumUhrzeit { get; private set; } = [];
     public CUX? Waehrungsangaben { get; set; }
     public APR? Preisinformationen { get; set; }
     public RNG? Rangedetails { get; set; }
+    [Eancom(MaxOccurances = 5)]
+    public List<DTM> DatumUhrzeit { get; private set; } = [];
 
     public override string ToString()
     {

@@ -14,10 +14,9 @@ public class SG30 : Segmentgruppe
     public List<QTY> Mengenangaben { get; private set; } = [];
     [Eancom(MaxOccurances = 5)]
     public List<DTM> DatumUhrzeit { get; private set; } = [];
+    public SG31? SG31 { get; set; }
     [Eancom(MaxOccurances = 5)]
     public List<SG32> SG32 { get; private set; } = [];
-
-    public SG31? SG31 { get; set; }
 
     public override string ToString()
     {
@@ -39,9 +38,9 @@ public class SG31 : Segmentgruppe
 public class SG32 : Segmentgruppe
 {
     public PCI? Paketidentifikation { get; set; }
+    public RFF? Referenzangaben { get; set; }
     [Eancom(MaxOccurances = 5)]
     public List<DTM> DatumUhrzeit { get; private set; } = [];
-    public RFF? Referenzangaben { get; set; }
     [Eancom(MaxOccurances = 10)]
     public List<GIN> Alkohol { get; private set; } = [];
 

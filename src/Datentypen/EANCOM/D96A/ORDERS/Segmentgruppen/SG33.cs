@@ -8,9 +8,9 @@ namespace Datentypen.EANCOM.D96A.ORDERS.Segmentgruppen;
 public class SG33 : Segmentgruppe
 {
     public LOC? Lokalisation { get; set; }
+    public QTY? Mengenangaben { get; set; }
     [Eancom(MaxOccurances = 5)]
     public List<DTM> DatumUhrzeit { get; private set; } = [];
-    public QTY? Mengenangaben { get; set; }
 
     public override string ToString()
     {

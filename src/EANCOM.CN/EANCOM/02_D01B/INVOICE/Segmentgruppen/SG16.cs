@@ -15,12 +15,6 @@ namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen
     /// ALC;16;1:1;;1:1;
     /// </summary>
     public ALC ZuAbschlag { get; set; }
-
-    /// <summary>
-    /// STRUCT: length=3;
-    /// FTX;16;1:1;;1:1;
-    /// </summary>
-    public FTX FreierText { get; set; }
     #endregion
     #region Felder für Gruppen
 
@@ -30,6 +24,13 @@ namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen
     /// </summary>
     [Eancom(MaxOccurances = 5)]
     public List<ALI> ZusaetzlicheInfo { get; private set; } = new List<ALI>();
+
+
+    /// <summary>
+    /// STRUCT: length=3;
+    /// FTX;16;1:1;;1:1;
+    /// </summary>
+    public FTX FreierText { get; set; }
 
 
     /// <summary>
@@ -65,19 +66,19 @@ namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen
 
 
     /// <summary>
-    /// LIST: length=5;
-    /// SG22;16;1:5;;1:5;
-    /// </summary>
-    [Eancom(MaxOccurances = 5)]
-    public List<SG22> SG22 { get; private set; } = new List<SG22>();
-
-
-    /// <summary>
     /// LIST: length=2;
     /// SG21;16;1:1;;1:1;
     /// </summary>
 
     public SG21 SG21 { get; set; }
+
+
+    /// <summary>
+    /// LIST: length=5;
+    /// SG22;16;1:5;;1:5;
+    /// </summary>
+    [Eancom(MaxOccurances = 5)]
+    public List<SG22> SG22 { get; private set; } = new List<SG22>();
 
 
     #endregion

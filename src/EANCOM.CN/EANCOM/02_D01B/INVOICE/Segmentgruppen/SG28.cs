@@ -15,13 +15,6 @@ namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen
     /// PAT;28;1:1;;1:1;
     /// </summary>
     public PAT Zahlungsbedingungen { get; set; }
-
-
-    /// <summary>
-    /// STRUCT: length=3;
-    /// MOA;28;0:1;;0:1;
-    /// </summary>
-    public MOA Geldbetrag { get; set; }
     #endregion
     #region Felder für Gruppen
 
@@ -29,6 +22,7 @@ namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen
     /// LIST: length=5;
     /// DTM;28;1:5;;1:5;
     /// </summary>
+    [Eancom(MaxOccurances = 5)]
     public List<DTM> DatumL { get; private set; } = new List<DTM>();
 
 
@@ -36,7 +30,15 @@ namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen
     /// LIST: length=5;
     /// PCD;28;1:5;;1:5;
     /// </summary>
+    [Eancom(MaxOccurances = 5)]
     public List<PCD> ProzentangabenL { get; private set; } = new List<PCD>();
+
+
+    /// <summary>
+    /// STRUCT: length=3;
+    /// MOA;28;0:1;;0:1;
+    /// </summary>
+    public MOA Geldbetrag { get; set; }
 
     #endregion
 

@@ -14,6 +14,7 @@ public class SG30 : Segmentgruppe
   #endregion
   #region Felder für Gruppen
 
+  [Eancom(MaxOccurances = 5)]
   public List<DTM> DatumL { get; private set; } = new List<DTM>();
 
   #endregion

@@ -15,8 +15,10 @@ public class SG31 : Segmentgruppe
   #endregion
   #region Felder für Gruppen
 
+  [Eancom(MaxOccurances = 10)]
   public List<MEA> MasseUndGewichtL { get; private set; } = new List<MEA>();
 
+  [Eancom(MaxOccurances = 10)]
   public List<SG32> SG32 { get; private set; } = new List<SG32>();
 
 

@@ -14,6 +14,7 @@ public class SG32 : Segmentgruppe
   #endregion
   #region Felder für Gruppen
 
+  [Eancom(MaxOccurances = 10)]
   public List<GIN> WarenIdentifikationsnummerL { get; private set; } = new List<GIN>();
 
 

@@ -14,9 +14,11 @@ public class SG33 : Segmentgruppe
   #endregion
   #region Felder für Gruppen
 
+  [Eancom(MaxOccurances = 100)]
   public List<QTY> MengeL { get; private set; } = new List<QTY>();
 
 
+  [Eancom(MaxOccurances = 5)]
   public List<DTM> DatumUhrzeitZeitspanneL { get; private set; } = new List<DTM>();
 
 

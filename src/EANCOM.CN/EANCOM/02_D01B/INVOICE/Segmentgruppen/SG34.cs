@@ -15,6 +15,7 @@ public class SG34 : Segmentgruppe
   #endregion
   #region Felder für Gruppen
 
+  [Eancom(MaxOccurances = 2)]
   public List<MOA> GeldbetragL { get; private set; } = new List<MOA>();
 
   #endregion

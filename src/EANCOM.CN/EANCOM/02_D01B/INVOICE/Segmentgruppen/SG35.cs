@@ -22,6 +22,7 @@ namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen
     /// LIST: length=5;
     /// SG36;35;1:5;;1:5;
     /// </summary>
+    [Eancom(MaxOccurances = 5)]
     public List<SG36> SG36 { get; private set; } = new List<SG36>();
 
     #endregion

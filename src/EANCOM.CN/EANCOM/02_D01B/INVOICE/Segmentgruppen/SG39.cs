@@ -22,6 +22,7 @@ namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen
     /// LIST: length=5;
     /// ALI;39;0:5;;0:5;
     /// </summary>
+    [Eancom(MaxOccurances = 5)]
     public List<ALI> ZusaetzlicheAngabenL { get; private set; } = new List<ALI>();
 
 
@@ -29,6 +30,7 @@ namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen
     /// LIST: length=5;
     /// DTM;39;0:5;;0:5;
     /// </summary>
+    [Eancom(MaxOccurances = 5)]
     public List<DTM> DatumUhrzeitZeitspanneL { get; private set; } = new List<DTM>();
 
 
@@ -52,6 +54,7 @@ namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen
     /// LIST: length=5;
     /// SG42;39;0:5;;0:5;
     /// </summary>
+    [Eancom(MaxOccurances = 5)]
     public List<SG42> SG42 { get; private set; } = new List<SG42>();
 
 
@@ -67,6 +70,7 @@ namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen
     /// LIST: length=4;
     /// SG44;39;0:2;;0:2;
     /// </summary>
+    [Eancom(MaxOccurances = 4)]
     public List<SG44> SG44 { get; private set; } = new List<SG44>();
 
     #endregion

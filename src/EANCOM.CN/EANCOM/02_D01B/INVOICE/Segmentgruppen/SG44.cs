@@ -21,6 +21,7 @@ namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen
     /// LIST: length=5;
     /// MOA;44;;1:5;1:5;
     /// </summary>
+    [Eancom(MaxOccurances = 5)]
     public List<MOA> GeldbetragL { get; private set; } = new List<MOA>();
 
     #endregion

@@ -23,6 +23,7 @@ namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen
     /// LIST: length=10;
     /// LOC;47;1:10;;1:10;
     /// </summary>
+    [Eancom(MaxOccurances = 10)]
     public List<LOC> OrtsangabeL { get; private set; } = new List<LOC>();
 
     #endregion

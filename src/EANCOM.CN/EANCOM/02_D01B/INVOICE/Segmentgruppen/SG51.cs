@@ -23,6 +23,7 @@ namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen
     /// LIST: length=10;
     /// DTM;51;1:10;;1:10;
     /// </summary>
+    [Eancom(MaxOccurances = 10)]
     public List<DTM> DatumL { get; private set; } = new List<DTM>();
 
     #endregion

@@ -14,6 +14,7 @@ public class SG52 : Segmentgruppe
   #endregion
   #region Felder für Gruppen
 
+  [Eancom(MaxOccurances = 9)]
   public List<MOA> GeldbetragL { get; private set; } = new List<MOA>();
 
 

@@ -15,6 +15,7 @@ namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen
     #endregion
     #region Felder für Gruppen
 
+    [Eancom(MaxOccurances = 2)]
     public List<MOA> Geldbetrag { get; private set; } = new List<MOA>(); 
 
     #endregion

@@ -19,17 +19,17 @@ public class SG06 : Segmentgruppe
 	public TDT? Transporteinzelheiten { get; set; }
 
 	/// <summary>
-	/// Transportbewegung (Segment TMD)
-	/// Max. Obliegenheit: 1
-	/// </summary>
-	public TMD? Transportbewegung { get; set; }
-
-	/// <summary>
 	/// Prozentangaben  (Segment PCD)
 	/// Max. Obliegenheit: 6
 	/// </summary>
 	[Eancom(MaxOccurances = 6)]
 	public List<PCD> Prozentangaben { get; private set; } = new List<PCD>();
+
+	/// <summary>
+	/// Transportbewegung (Segment TMD)
+	/// Max. Obliegenheit: 1
+	/// </summary>
+	public TMD? Transportbewegung { get; set; }
 
 	/// <summary>
 	/// Segmentgruppe 07

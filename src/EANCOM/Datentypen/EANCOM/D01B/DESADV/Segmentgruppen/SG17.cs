@@ -20,18 +20,6 @@ public class SG17 : Segmentgruppe
 	public LIN? Positionsdaten { get; set; }
 
 	/// <summary>
-	/// Transportdetails
-	/// Max. Obliegenheit: 1
-	/// </summary>
-	public TDT? Transportdetails { get; set; }
-
-	/// <summary>
-	/// Transportbewegung
-	/// Max. Obliegenheit: 1
-	/// </summary>
-	public TMD? Transportbewegung { get; set; }
-
-	/// <summary>
 	/// ZusaetzlicheProdukIDs (Segment PIA)
 	/// Max. Obliegenheit: 10
 	/// </summary>
@@ -100,6 +88,18 @@ public class SG17 : Segmentgruppe
 	/// </summary>
 	[Eancom(MaxOccurances = 99)]
 	public List<NAD> NameUndAdresse { get; private set; } = new List<NAD>();
+
+	/// <summary>
+	/// Transportdetails
+	/// Max. Obliegenheit: 1
+	/// </summary>
+	public TDT? Transportdetails { get; set; }
+
+	/// <summary>
+	/// Transportbewegung
+	/// Max. Obliegenheit: 1
+	/// </summary>
+	public TMD? Transportbewegung { get; set; }
 
 	/// <summary>
 	/// HandlingInstructions

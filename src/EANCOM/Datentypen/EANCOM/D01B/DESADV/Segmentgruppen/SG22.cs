@@ -19,12 +19,6 @@ public class SG22 : Segmentgruppe
 	public PCI? Packstueckkennzeichnung { get; set; }
 
 	/// <summary>
-	/// Mengenangaben
-	/// Max. Obliegenheit: 1
-	/// </summary>
-	public QTY? Menge { get; set; }
-
-	/// <summary>
 	/// Datum/Uhrzeit/Zeitspanne
 	/// Max. Obliegenheit: 5
 	/// </summary>
@@ -38,6 +32,13 @@ public class SG22 : Segmentgruppe
 	/// </summary>
 	[Eancom(MaxOccurances = 10)]
 	public List<MEA> Massangaben { get; private set; } = new List<MEA>();
+	
+
+	/// <summary>
+	/// Mengenangaben
+	/// Max. Obliegenheit: 1
+	/// </summary>
+	public QTY? Menge { get; set; }
 	
 
 	/// <summary>

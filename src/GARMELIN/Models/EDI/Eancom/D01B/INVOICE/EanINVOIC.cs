@@ -63,10 +63,10 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.INVOICE
         [Eancom(MaxOccurances = 10)]
         public List<GIS> GeneralIndikator { get; private set; } = new List<GIS>();
 
+        public DGS Gefahrengut { get; set; }
+
         [Eancom(MaxOccurances = 10)]
         public List<GIR> RelatedIdentifactionNumber { get; private set; } = new List<GIR>();
-
-        public DGS Gefahrengut { get; set; }
 
         [Eancom(MaxOccurances = 99999)]
         public List<SG01> SG01 { get; private set; } = new List<SG01>();

@@ -10,10 +10,10 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D07A.ORDERS.Segmentgruppen
     {
         public PYT Zahlungsbedingungen { get; set; }
 
-        public PCD Prozentangaben { get; set; }
-
         [Eancom(MaxOccurances = 5)]
         public List<DTM> Datumsangaben { get; private set; } = new();
+
+        public PCD Prozentangaben { get; set; }
 
         [Eancom(MaxOccurances = 9999)]
         public List<SG09> SG09 { get; private set; } = new();

@@ -11,14 +11,14 @@ public class SG08 : Segmentgruppe
 
     public PAT Zahlungsbasis { get; set; }
 
+    [Eancom(MaxOccurances = 5)]
+    public List<DTM> DatumUhrzeit { get; private set; } = [];
+
     public PCD Prozentangaben { get; set; }
 
     public MOA Geldangaben { get; set; }
 
     public PAI Zahlungsinstruktion { get; set; }
-
-    [Eancom(MaxOccurances = 5)]
-    public List<DTM> DatumUhrzeit { get; private set; } = [];
 
     public FII Finzanzinstitution { get; set; }
 

@@ -9,7 +9,7 @@ public class SG19 : Segmentgruppe
 
     public MOA Geldbetrag { get; set; }
 
-    public RTE Rangedetails { get; set; }
+    public RNG Rangedetails { get; set; }
 
     public override string ToString() => Tools.MemberwiseToString(this);
 }

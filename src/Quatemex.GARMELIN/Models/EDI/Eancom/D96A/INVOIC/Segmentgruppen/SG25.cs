@@ -10,15 +10,11 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D96A.INVOIC.Segmentgruppen
     public class SG25 : Segmentgruppe
     {
         public LIN Positionsdaten { get; set; }
-        public PCD Prozentangaben { get; set; }
-
         [Quatemex.GARMELIN.Models.EDI.Eancom.Helpers.Eancom(MaxOccurances = 25)]
         public List<PIA> ProduktIdentifikation { get; private set; } = new List<PIA>();
 
         [Quatemex.GARMELIN.Models.EDI.Eancom.Helpers.Eancom(MaxOccurances = 10)]
         public List<IMD> ProduktLeistungsbeschreibung { get; private set; } = new List<IMD>();
-
-        public QVR Mengenabweichungen { get; set; }
 
         [Quatemex.GARMELIN.Models.EDI.Eancom.Helpers.Eancom(MaxOccurances = 5)]
         public List<MEA> MasseUndGewicht { get; private set; } = new List<MEA>();
@@ -26,19 +22,23 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D96A.INVOIC.Segmentgruppen
         [Quatemex.GARMELIN.Models.EDI.Eancom.Helpers.Eancom(MaxOccurances = 5)]
         public List<QTY> Menge { get; private set; } = new List<QTY>();
 
+        public PCD Prozentangaben { get; set; }
+
         [Quatemex.GARMELIN.Models.EDI.Eancom.Helpers.Eancom(MaxOccurances = 5)]
         public List<ALI> ZusaetzlicheInfos { get; private set; } = new List<ALI>();
 
         [Quatemex.GARMELIN.Models.EDI.Eancom.Helpers.Eancom(MaxOccurances = 35)]
         public List<DTM> DatumUhrzeit { get; private set; } = new List<DTM>();
 
-        public EQD Equipmentdetails { get; set; }
-
         [Quatemex.GARMELIN.Models.EDI.Eancom.Helpers.Eancom(MaxOccurances = 1000)]
         public List<GIN> GoodsIdentityNumber { get; private set; } = new List<GIN>();
 
         [Quatemex.GARMELIN.Models.EDI.Eancom.Helpers.Eancom(MaxOccurances = 1000)]
         public List<GIR> RelatedIdentificationNumber { get; private set; } = new List<GIR>();
+
+        public QVR Mengenabweichungen { get; set; }
+
+        public EQD Equipmentdetails { get; set; }
 
         [Quatemex.GARMELIN.Models.EDI.Eancom.Helpers.Eancom(MaxOccurances = 5)]
         public List<FTX> FreierText { get; private set; } = new List<FTX>();

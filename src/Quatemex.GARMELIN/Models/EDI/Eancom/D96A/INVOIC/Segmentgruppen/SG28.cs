@@ -9,12 +9,11 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D96A.INVOIC.Segmentgruppen
 {
     public class SG28 : Segmentgruppe
     {
-        [Quatemex.GARMELIN.Models.EDI.Eancom.Helpers.Eancom(MaxOccurances = 5)]
-        public List<DTM> DatumUhrzeit { get; private set; } = new List<DTM>();
-
         public PRI Preisangaben { get; set; }
         public APR ZusaetzlichePreisinfos { get; set; }
         public RNG Rangedetails { get; set; }
+        [Quatemex.GARMELIN.Models.EDI.Eancom.Helpers.Eancom(MaxOccurances = 5)]
+        public List<DTM> DatumUhrzeit { get; private set; } = new List<DTM>();
 
         public override string ToString()
         {

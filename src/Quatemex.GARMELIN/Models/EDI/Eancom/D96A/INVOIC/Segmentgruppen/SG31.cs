@@ -11,10 +11,10 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D96A.INVOIC.Segmentgruppen
     {
         public PCI PaketIdentifikation { get; set; }
 
+        public RFF Referenzangaben { get; set; }
+
         [Quatemex.GARMELIN.Models.EDI.Eancom.Helpers.Eancom(MaxOccurances = 5)]
         public List<DTM> DatumUhrzeit { get; private set; } = new List<DTM>();
-
-        public RFF Referenzangaben { get; set; }
 
         [Quatemex.GARMELIN.Models.EDI.Eancom.Helpers.Eancom(MaxOccurances = 10)]
         public List<GIN> GoodsIdentityNumber { get; private set; } = new List<GIN>();
