@@ -22,7 +22,7 @@ namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen
 
         public override string ToString()
         {
-            return Referenzangabe.ToString();
+            return Tool.Tools.MemberwiseToString(this);
         }
     }
 }
