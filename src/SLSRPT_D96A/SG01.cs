@@ -11,7 +11,7 @@ namespace Quatemex.GARMELIN.EDI.Eancom.D96A.SLSRPT
         public NAD NameUndAdresse { get; set; }
 
         [Eancom(MaxOccurances = 5)]
-        public List<SG02> SG02 { get; set; }
+        public List<SG02> SG02 { get; set; } = new List<SG02>();
 
         /// <summary>
         /// Enthält sämtliche Werte des Objekts als schönen String.

@@ -20,14 +20,14 @@ public class CCI : Segment, IReadableWritable
     /// <summary>
     ///     Massdetails
     /// </summary>
-    [ECode(5, EF.Conditional)]
+    [ECode(1, EF.Conditional)]
     [EMax(5)]
     public List<string> Massdetails { get; private set; } = [];
 
     /// <summary>
     ///     Details
     /// </summary>
-    [ECode(4, EF.Conditional)]
+    [ECode(2, EF.Conditional)]
     [EMax(35)]
     public List<string> Produktcharakteristik { get; private set; } = [];
 

@@ -14,7 +14,7 @@ public class COM : Segment, IReadableWritable
     /// <summary>
     ///     Details
     /// </summary>
-    [ECode(2, EF.Mandatory)]
+    [ECode(0, EF.Mandatory)]
     [EMax(35)]
     public List<string> Kommunikationsverbindung { get; private set; } = [];
 

@@ -23,14 +23,14 @@ public class HAN : Segment, IReadableWritable
     /// <summary>
     ///     Mittel der Handhabung
     /// </summary>
-    [ECode(1, EF.Conditional)]
+    [ECode(0, EF.Conditional)]
     [EMax(5)]
     public List<string> Massnahmen { get; private set; } = [];
 
     /// <summary>
     ///     Gefahrengut Klassifizierung
     /// </summary>
-    [ECode(2, EF.Conditional)]
+    [ECode(1, EF.Conditional)]
     [EMax(5)]
     public List<string> Gefahrengueter { get; private set; } = [];
 

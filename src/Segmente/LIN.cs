@@ -20,33 +20,33 @@ public class LIN : Segment, IReadableWritable
     /// <summary>
     ///     Explizite Aktivitaetsangabe
     /// </summary>
-    [ECode(2, EF.Conditional)]
+    [ECode(1, EF.Conditional)]
     public string? AktivitaetArt { get; set; }
 
     /// <summary>
     ///     Die Artikel-ID
     /// </summary>
-    [ECode(1, EF.Conditional)]
+    [ECode(2, EF.Conditional)]
     [EMax(5)]
     public List<string> ArtikelIdentifikation { get; private set; } = [];
 
     /// <summary>
     ///     Internalst. Vendor Guidelines
     /// </summary>
-    [ECode(5, EF.Conditional)]
+    [ECode(3, EF.Conditional)]
     [EMax(25)]
     public List<string> UnterpositionInformation { get; private set; } = [];
 
     /// <summary>
     ///     Konfigurationslevel
     /// </summary>
-    [ECode(3, EF.Conditional)]
+    [ECode(4, EF.Conditional)]
     public string? Konfigurationslevel { get; set; }
 
     /// <summary>
     ///     Konfiguration
     /// </summary>
-    [ECode(4, EF.Conditional)]
+    [ECode(5, EF.Conditional)]
     public string? Konfigurationscode { get; set; }
 
     #endregion

@@ -44,7 +44,8 @@ public class D01BTests
         Assert.Equal(new[] { "48", "12" }, first.SG26.Select(l => l.MengeL[0].Mengenangaben[1]));
         Assert.Equal(new[] { "204", "3" }, first.SG26[0].SG39[0].SG42[0].Geldbetrag.Geldbetrag);
         Assert.Equal(new[] { "77", "117.81" }, first.SG50[0].Geldbetrag.Geldbetrag);
-        Assert.Equal(new[] { "73", "14" }, invoices.Body.Select(m => m.UNT.AnzahlSegmente));
+        Assert.Equal(new[] { "IV", "ON" }, first.SG50[0].SG51.Select(r => r.Referenz.Referenz[0]));
+        Assert.Equal(new[] { "80", "14" }, invoices.Body.Select(m => m.UNT.AnzahlSegmente));
         Assert.Equal("2", invoices.UNZ.InterchangeControlCount);
         Assert.Contains("DatumUhrzeit: DTM+171:20201201:102'", invoices.ToString());
         Assert.Equal(invoices.ToString() + Environment.NewLine, SegmentTests.ConsoleOutput(invoices.Write));

@@ -98,4 +98,28 @@ public class D96ATests
         Assert.Equal(10, orders.Body[0].Control.Count);
         Assert.Null(orders.Body[0].UNT);
     }
+
+    [Fact]
+    public void ReaderCutsAtTheTerminatorTheUnaAnnouncesButNotAtAReleasedOne()
+    {
+        string released = Path.GetTempFileName();
+        File.WriteAllText(released, "UNA:+.? 'UNB+UNOC:3+A:14+B:14+260105:0930+IC0010'UNH+1+ORDERS:D:96A:UN:EAN008'BGM+220+ORD1+9'FTX+AAI+++O?'Brien'UNS+S'UNT+5+1'UNZ+1+IC0010'");
+        string tilde = Path.GetTempFileName();
+        File.WriteAllText(tilde, "UNA:+.? ~UNB+UNOC:3+A:14+B:14+260105:0930+IC0011~UNH+1+ORDERS:D:96A:UN:EAN008~BGM+220+ORD'2+9~FTX+AAI+++Tor 3?~4~UNS+S~UNT+5+1~UNZ+1+IC0011~");
+        try
+        {
+            EanORDERS first = new EancomReader<EanORDERS>().Read(released);
+            Assert.Equal(new[] { "O?'Brien" }, first.Body[0].FTX[0].Text);
+            Assert.Equal("IC0010", first.UNZ.Datenaustauschreferenz);
+
+            EanORDERS second = new EancomReader<EanORDERS>().Read(tilde);
+            Assert.Equal("ORD'2", second.Body[0].BGM.DokumentenNummer);
+            Assert.Equal(new[] { "Tor 3?~4" }, second.Body[0].FTX[0].Text);
+            Assert.Equal("UNZ+1+IC0011~", second.UNZ.ToString());
+        }
+        finally
+        {
+            new Quatemex.GARMELIN.Models.EDI.Eancom.D96A.Segmente.UNA("UNA:+.? '");
+        }
+    }
 }

@@ -60,6 +60,18 @@ public class SegmentTests
     }
 
     [Fact]
+    public void ABuilderFillsEachListOfANewSegmentOrGroupOnItsOwn()
+    {
+        var pia = new D01B.PIA();
+        pia.WarenLeistungsID1.Add("4000862141404");
+        Assert.Equal("PIA++4000862141404'", pia.ToString());
+
+        var party = new Quatemex.GARMELIN.EDI.Eancom.D96A.SLSRPT.SG01();
+        party.SG02.Add(new Quatemex.GARMELIN.EDI.Eancom.D96A.SLSRPT.SG02());
+        Assert.Single(party.SG02);
+    }
+
+    [Fact]
     public void ReleasedSeparatorsStayInsideTheirElement()
     {
         var nad = new NAD("NAD+SU+4012345000016::9+Meier ?+ Sohn:Halle?:West");

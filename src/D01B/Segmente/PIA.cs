@@ -29,7 +29,11 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente
         #region Methods
         public override void Init()
         {
-            WarenLeistungsID1 = WarenLeistungsID2 = WarenLeistungsID3 = WarenLeistungsID4 = WarenLeistungsID5 = new List<string>();
+            WarenLeistungsID1 = new List<string>();
+            WarenLeistungsID2 = new List<string>();
+            WarenLeistungsID3 = new List<string>();
+            WarenLeistungsID4 = new List<string>();
+            WarenLeistungsID5 = new List<string>();
         }
 
         public void Read(string content)

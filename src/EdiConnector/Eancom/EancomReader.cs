@@ -1,3 +1,4 @@
+using Quatemex.GARMELIN.Models.EDI.Eancom.D96A.Segmente;
 using Quatemex.GARMELIN.Models.EDI.Eancom.Helpers;
 using Quatemex.GARMELIN.Models.EDI.Eancom.Interfaces;
 using System;
@@ -6,6 +7,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Text;
+using System.Text.RegularExpressions;
 
 namespace Quatemex.GARMELIN.Models.EDI.Eancom
 {
@@ -25,7 +27,9 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom
 
             string edi = File.ReadAllText(path, enc ?? Encoding.Default).Replace(Environment.NewLine, string.Empty);
             edi = edi.Replace("\r", string.Empty).Replace("\n", string.Empty);
-            string[] arrayEdi = edi.Split('\'');
+            new UNA(edi.StartsWith("UNA") ? edi.Substring(0, 9) : "UNA:+.? '");
+            string release = Regex.Escape(UNA.ReleaseIndicator.ToString());
+            string[] arrayEdi = Regex.Split(edi, $"(?<=(?<!{release})(?:{release}{release})*){Regex.Escape(UNA.SegmentTerminator.ToString())}");
 
             int counter = 0;
 

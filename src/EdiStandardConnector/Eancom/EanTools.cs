@@ -125,6 +125,7 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom
 
         private static string GetEdiElementString(List<string> components)
         {
+            components = new List<string>(components);
             for (int i = components.Count - 1; i >= 0; i--)
             {
                 if (!string.IsNullOrEmpty(components[i]))

@@ -73,6 +73,12 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
             Output(ToString());
         }
 
-        public override string ToString() { return new StringBuilder().Append(Sender).AppendLine(Empfaenger).AppendLine(DatenAustauchreferenz).ToString(); }
+        public override string ToString()
+        {
+            string[] werte = { "UNB", Kennzeichner, Sender, Empfaenger, Datum, DatenAustauchreferenz, GueltigkeitdesSchlüssels, null, GeschaeftsArt, AntwortAnfordeung, Mitteilungkennzeichen };
+            int anzahl = werte.Length;
+            while (string.IsNullOrEmpty(werte[anzahl - 1])) { anzahl--; }
+            return string.Join("+", werte, 0, anzahl) + "'";
+        }
     }
 }

@@ -68,7 +68,7 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.Tool
 
                 foreach (FileInfo file in files)
                 {
-                    file.CopyTo(Path.Combine(backupPath, file.Name), false);
+                    file.CopyTo(Path.Combine(backupPath, file.Name), true);
                 }
 
                 foreach (DirectoryInfo subDir in dirs)

@@ -53,8 +53,8 @@ namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen
     /// LIST: length=2;
     /// SG19;16;1:2;;1:2;
     /// </summary>
-
-    public SG19 SG19 { get; set; }
+    [Eancom(MaxOccurances = 2)]
+    public List<SG19> SG19 { get; private set; } = new List<SG19>();
 
 
     /// <summary>

@@ -46,8 +46,8 @@ namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen
     /// LIST: length=5;
     /// SG41;39;0:5;;0:5;
     /// </summary>
-
-    public SG41 SG41 { get; set; }
+    [Eancom(MaxOccurances = 5)]
+    public List<SG41> SG41 { get; private set; } = new List<SG41>();
 
 
     /// <summary>

@@ -22,7 +22,8 @@ namespace Datentypen.EANCOM.D01B.INVOICE.Segmentgruppen
     /// LIST: length=10;
     /// SG51;50;1:10;;1:10;
     /// </summary>
-    public SG51 SG51 { get; set; }
+    [Eancom(MaxOccurances = 10)]
+    public List<SG51> SG51 { get; private set; } = new List<SG51>();
 
     #endregion
 

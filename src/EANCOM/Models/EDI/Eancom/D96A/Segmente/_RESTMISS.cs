@@ -309,7 +309,7 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D96A.Segmente
 
         public void Read(string content)
         {
-            content = content.Substring(3) + @"'";
+            content = content.Substring(3) + SegmentTerminator;
             ComponentSeperator = content[0];
             ElementSeperator = content[1];
             DecimalSeperator = content[2];

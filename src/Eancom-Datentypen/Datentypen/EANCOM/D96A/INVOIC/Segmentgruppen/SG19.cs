@@ -9,7 +9,7 @@ namespace Datentypen.EANCOM.D96A.INVOIC.Segmentgruppen
 		
 		public Quatemex.GARMELIN.Models.EDI.Eancom.D96A.Segmente.MOA Geldbetrag { get; set; }
         
-		public Quatemex.GARMELIN.Models.EDI.Eancom.D96A.Segmente.RTE Rangedetails { get; set; }
+		public Quatemex.GARMELIN.Models.EDI.Eancom.D96A.Segmente.RNG Rangedetails { get; set; }
         
 
 		public override string ToString()
