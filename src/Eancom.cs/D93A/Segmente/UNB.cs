@@ -1,6 +1,5 @@
 using Quatemex.GARMELIN.Models.EDI.Eancom.Helpers;
 using Quatemex.GARMELIN.Models.EDI.Eancom.Interfaces;
-using System.Text;
 using static Quatemex.GARMELIN.Models.EDI.Eancom.Tool.Tools;
 
 namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
