@@ -110,7 +110,7 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom
             return string.Join(UNA.ElementSeperator, strings) + UNA.SegmentTerminator;
         }
 
-        private static List<string> ClearFromBehind(List<string> el)
+        internal static List<string> ClearFromBehind(List<string> el)
         {
             for (int i = el.Count - 1; i >= 0; i--)
             {

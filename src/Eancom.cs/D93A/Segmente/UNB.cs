@@ -74,10 +74,8 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
 
         public override string ToString()
         {
-            string[] werte = { "UNB", Kennzeichner, Sender, Empfaenger, Datum, DatenAustauchreferenz, GueltigkeitdesSchlüssels, null, GeschaeftsArt, AntwortAnfordeung, Mitteilungkennzeichen };
-            int anzahl = werte.Length;
-            while (string.IsNullOrEmpty(werte[anzahl - 1])) { anzahl--; }
-            return string.Join("+", werte, 0, anzahl) + "'";
+            List<string> werte = new List<string> { "UNB", Kennzeichner, Sender, Empfaenger, Datum, DatenAustauchreferenz, GueltigkeitdesSchlüssels, null, GeschaeftsArt, AntwortAnfordeung, Mitteilungkennzeichen };
+            return string.Join("+", EanTools.ClearFromBehind(werte)) + "'";
         }
     }
 }
