@@ -16,7 +16,7 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom
         /// <param name="content">EDI-String der der konvertiert werden soll, mit Segmentbezeichner</param>
         public static void AssignValues(object that, string content)
         {
-            string placeholder2 = "@#dp";
+            string placeholder = "@#dp";
 
             string[] split = Split(content, UNA.ElementSeperator);
             PropertyInfo[] pi = that.GetType().GetProperties();
@@ -26,13 +26,13 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom
                 {
                     if (pi[i].PropertyType != typeof(string) && typeof(IEnumerable).IsAssignableFrom(pi[i].PropertyType))
                     {
-                        split[i] = split[i].Replace($"{UNA.ReleaseIndicator}{UNA.ComponentSeperator}", placeholder2);
+                        split[i] = split[i].Replace($"{UNA.ReleaseIndicator}{UNA.ComponentSeperator}", placeholder);
 
                         string[] components = split[i].Split(UNA.ComponentSeperator);
                         var componentList = new List<string>();
                         for (int j = 0; j < components.Length; j++)
                         {
-                            componentList.Add(components[j].Replace(placeholder2, $"{UNA.ReleaseIndicator}{UNA.ComponentSeperator}"));
+                            componentList.Add(components[j].Replace(placeholder, $"{UNA.ReleaseIndicator}{UNA.ComponentSeperator}"));
                         }
                         pi[i].SetValue(that, componentList);
                     }

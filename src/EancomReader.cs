@@ -44,7 +44,7 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom
                     while (arrayEdi[counter].Substring(0, 3) == "UNH")
                     {
                         EancomWrapper instance = (EancomWrapper)Activator.CreateInstance(type);
-                        ReadUntilInfinity2(instance, arrayEdi, ref counter);
+                        ReadUntilInfinity(instance, arrayEdi, ref counter);
                         list.Add(instance);
                     }
                     p.SetValue(obj, list);
@@ -57,7 +57,7 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom
                     }
                 }
             }
-            return (T)obj ?? null;
+            return (T)obj;
         }
 
         private void InstantiateSegment(object parent, PropertyInfo propInfo, string[] edi, ref int row)
@@ -68,7 +68,7 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom
             row++;
         }
 
-        private void ReadUntilInfinity2(object parent, string[] edi, ref int row)
+        private void ReadUntilInfinity(object parent, string[] edi, ref int row)
         {
             foreach (PropertyInfo propInfo in parent.GetType().GetProperties())
             {
@@ -118,7 +118,7 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom
                             else if (secondType.BaseType == typeof(Segmentgruppe))
                             {
                                 Segmentgruppe sg = (Segmentgruppe)Activator.CreateInstance(secondType);
-                                ReadUntilInfinity2(sg, edi, ref row);
+                                ReadUntilInfinity(sg, edi, ref row);
 
                                 if (IsFilled(sg))
                                 {
@@ -131,7 +131,7 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom
                             }
                             else if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>))
                             {
-                                object obj = LoopListsUntilInfinity2(secondType, edi, ref row);
+                                object obj = LoopListsUntilInfinity(secondType, edi, ref row);
 
                                 if (IsFilled(obj))
                                 {
@@ -149,7 +149,7 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom
             }
         }
 
-        private object LoopListsUntilInfinity2(Type type, string[] edi, ref int row)
+        private object LoopListsUntilInfinity(Type type, string[] edi, ref int row)
         {
             object obj = Activator.CreateInstance(type);
 
@@ -186,7 +186,7 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom
                         {
                             object item = Activator.CreateInstance(type3);
 
-                            ReadUntilInfinity2(type3, edi, ref row);
+                            ReadUntilInfinity(type3, edi, ref row);
 
                             if (IsFilled(item))
                             {
@@ -211,7 +211,7 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom
         private void InstantiateSegmentgruppe(object parent, PropertyInfo propInfo, string[] edi, ref int row)
         {
             Segmentgruppe sg = (Segmentgruppe)Activator.CreateInstance(propInfo.PropertyType);
-            ReadUntilInfinity2(sg, edi, ref row);
+            ReadUntilInfinity(sg, edi, ref row);
 
             if (IsFilled(sg))
             {

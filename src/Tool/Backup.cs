@@ -84,9 +84,7 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.Tool
 
         public void ZipBackup()
         {
-            string path;
-            string backupDirCopy = backupDir;
-            path = backupDirCopy.Substring(0, backupDirCopy.Length - 1) + ".zip";
+            string path = backupDir.Substring(0, backupDir.Length - 1) + ".zip";
 
             ZipFile.CreateFromDirectory(backupDir, path);
            

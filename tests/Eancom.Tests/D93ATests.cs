@@ -15,7 +15,7 @@ public class D93ATests
 
         EanORDERS orders = new EancomReader<EanORDERS>().Read(path, Encoding.UTF8);
 
-        HoldsEverySegment(path, orders, "UNB");
+        HoldsEverySegment(path, orders);
         Assert.Equal("4012345000009:14", orders.UNB.Sender);
         Assert.Equal("4098765000006:14", orders.UNB.Empfaenger);
         Assert.Equal("IC9301", orders.UNB.DatenAustauchreferenz);

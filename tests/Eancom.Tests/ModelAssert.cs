@@ -12,14 +12,11 @@ internal static class ModelAssert
     /// <summary>
     /// Every segment of the file stands in the model, in the file's order and as written, and no group in it is empty
     /// or lacks its first segment.
-    /// Segments named in <paramref name="byTagOnly"/> print no EDI text and are compared by their tag.
     /// </summary>
-    public static void HoldsEverySegment(string path, object model, params string[] byTagOnly)
+    public static void HoldsEverySegment(string path, object model)
     {
         string[] file = File.ReadAllText(path).Replace("\r", "").Replace("\n", "").Split('\'', StringSplitOptions.RemoveEmptyEntries);
-        Assert.Equal(
-            file.Select(s => byTagOnly.Contains(s[..3]) ? s[..3] : s + "'"),
-            Segments(model).Select(s => byTagOnly.Contains(s.GetType().Name) ? s.GetType().Name : s.ToString()));
+        Assert.Equal(file.Select(s => s + "'"), Segments(model).Select(s => s.ToString()));
     }
 
     private static IEnumerable<Segment> Segments(object node)
