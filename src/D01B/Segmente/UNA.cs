@@ -44,7 +44,7 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D01B.Segmente
             ElementSeperator = content[1];
             DecimalSeperator = content[2];
             ReleaseIndicator = content[3];
-            // offscreen: +4 = empty
+            // [4]: reserved (space)
             SegmentTerminator = content[5];
         }
 
