@@ -18,7 +18,7 @@ using D93A = Quatemex.GARMELIN.Models.EDI.Eancom.D93A;
 
 public class SG17 : Segmentgruppe
 {
-    public D93A.Segmente.API Preisinfo { get; set; }
+    public D93A.Segmente.APR Preisinfo { get; set; }
     [Eancom(MaxOccurances = 5)]
     public List<D93A.Segmente.DTM> DatumUhrzeit { get; private set; } = new List<D93A.Segmente.DTM>();
     public D93A.Segmente.RNG Rangedetails { get; set; }

@@ -15,7 +15,7 @@ namespace Datentypen.EANCOM.D93A.ORDERS.Segmentgruppen
 
 		public CUX Waehrungsangaben { get; set; }
 
-		public API Preisinformationen { get; set; }
+		public APR Preisinformationen { get; set; }
 
 		public RNG Rangedetails { get; set; }
 

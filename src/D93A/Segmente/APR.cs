@@ -3,7 +3,7 @@ using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
 
 namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
 {
-    public class API : Segment, IReadableWritable
+    public class APR : Segment, IReadableWritable
     {
         public string Handelsklasse { get; set; }
 
@@ -14,11 +14,11 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
         /// </summary>
         public List<string> Aenderungsbegruendung { get; private set; } = new List<string>();
 
-        public API()
+        public APR()
         {
         }
 
-        public API(string content)
+        public APR(string content)
         {
             Read(content);
         }
