@@ -1,7 +1,6 @@
 using Quatemex.GARMELIN.Models.EDI.Eancom.D07A.Segmente;
 using Quatemex.GARMELIN.Models.EDI.Eancom.Helpers;
 using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
-using System.CodeDom;
 
 namespace Quatemex.GARMELIN.Models.EDI.Eancom.D07A.ORDERS
 {

@@ -2,7 +2,6 @@ using Quatemex.GARMELIN.Models.EDI.Eancom.D07A.Segmente;
 using Quatemex.GARMELIN.Models.EDI.Eancom.Helpers;
 using Quatemex.GARMELIN.Models.EDI.Eancom.Tool;
 using System.Collections.Generic;
-using System.Security.Policy;
 
 namespace Quatemex.GARMELIN.Models.EDI.Eancom.D07A.ORDERS.Segmentgruppen
 {
