@@ -4,13 +4,12 @@ using static Quatemex.GARMELIN.Models.EDI.Eancom.Tool.Tools;
 
 namespace Quatemex.GARMELIN.Models.EDI.Eancom.D93A.Segmente
 {
-    // UNB - Nachricht Header
-    // -----------------------
+    // UNB - Kopf der Übertragungsdatei
+    // --------------------------------
 
-    // Das Nachrichtenkopfsegment (Message Header B) identifiziert eine Nachricht und markiert
-    // zwischen Nachrichten den Übergang vom Datenteil zur Zusammenfassung. Es ist wichtig, daß
-    // sowohl der Sende- als auch der Empfangscode den Bezug auf die Identifikationsnummer der
-    // Nachricht einschließen.
+    // Das Kopfsegment der Übertragungsdatei (Interchange Header) steht vor allen Nachrichten
+    // (UNH bis UNT) und nennt Absender, Empfänger, Datum/Zeit der Aufbereitung und die
+    // Datenaustauschreferenz, die das UNZ am Ende der Datei wiederholt.
 
     public class UNB : Segment, IReadableWritable
     {
