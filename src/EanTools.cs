@@ -125,16 +125,7 @@ namespace Quatemex.GARMELIN.Models.EDI.Eancom
 
         private static string GetEdiElementString(List<string> components)
         {
-            components = new List<string>(components);
-            for (int i = components.Count - 1; i >= 0; i--)
-            {
-                if (!string.IsNullOrEmpty(components[i]))
-                {
-                    break;
-                }
-                components.RemoveAt(i);
-            }
-            return string.Join(UNA.ComponentSeperator, components);
+            return string.Join(UNA.ComponentSeperator, ClearFromBehind(new List<string>(components)));
         }
     }
 }
